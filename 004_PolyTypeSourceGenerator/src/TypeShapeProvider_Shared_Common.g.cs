@@ -1,0 +1,16 @@
+namespace PolyType.SourceGenerator
+{
+    internal sealed partial class TypeShapeProvider_Shared_Common : global::PolyType.SourceGenModel.SourceGenTypeShapeProvider
+    {
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.Carrier> __Create_Carrier()
+        {
+            var objectShape = new global::PolyType.SourceGenModel.SourceGenObjectTypeShape<global::Shared.Common.Entities.Carrier>()
+            {
+                PropertiesFactory = __CreateProperties_Carrier,
+                ConstructorFactory = __CreateConstructor_Carrier,
+            };
+            objectShape.Provider = this;
+            return objectShape;
+        }
+    }
+}
