@@ -107,26 +107,26 @@ namespace PolyType.SourceGenerator
         /// Shape for a sequence of Guid values, typed as IEnumerable rather than List. It serves
         /// members declared with the interface type.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.IEnumerable<global::System.Guid>> __IEnumerable_Guid;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.IEnumerable<global::System.Guid>> __IEnumerable_Guid;
         /// <summary>
         /// Shape for an untyped object array.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<object[]> __Array_Object;
+        private global::PolyType.ITypeShape<object[]> __Array_Object;
         /// <summary>
         /// Shape for a byte array.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<byte[]> __Array_Byte;
+        private global::PolyType.ITypeShape<byte[]> __Array_Byte;
         /// <summary>
         /// Shape for a string array. It is distinct from the List&lt;string&gt; shape held further
         /// down.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<string[]> __Array_String;
+        private global::PolyType.ITypeShape<string[]> __Array_String;
         /// <summary>
         /// Shape for a page of users. Each closed PaginatedResult&lt;T&gt; needs its own field,
         /// mask and setter delegates, so adding a new paged entity means adding one more such
         /// group.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>> __PaginatedResult_User;
+        private global::PolyType.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>> __PaginatedResult_User;
         /// <summary>
         /// Required-members bitmask for PaginatedResult&lt;User&gt;. A value of 1 sets only the
         /// lowest bit, so exactly one member is required when a page is built and the other
@@ -162,7 +162,7 @@ namespace PolyType.SourceGenerator
         /// Shape for a page of trade lots. It uses the same five setters and required mask as the
         /// user page.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>> __PaginatedResult_TradeLot;
+        private global::PolyType.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>> __PaginatedResult_TradeLot;
         /// <summary>
         /// Same single-bit required mask as every other PaginatedResult&lt;T&gt;.
         /// </summary>
@@ -190,7 +190,7 @@ namespace PolyType.SourceGenerator
         /// <summary>
         /// Shape for a page of drivers.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>> __PaginatedResult_Driver;
+        private global::PolyType.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>> __PaginatedResult_Driver;
         /// <summary>
         /// Single required member, as with every page type.
         /// </summary>
@@ -203,7 +203,7 @@ namespace PolyType.SourceGenerator
         /// <summary>
         /// Shape for a page of egg graders.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>> __PaginatedResult_EggGrader;
+        private global::PolyType.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>> __PaginatedResult_EggGrader;
         private const ulong __RequiredMembersMask_PaginatedResult_EggGrader = 1;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>, int> __SetAccessor_PaginatedResult_EggGrader_TotalItems_Delegate;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>, int> __SetAccessor_PaginatedResult_EggGrader_PageSize_Delegate;
@@ -213,7 +213,7 @@ namespace PolyType.SourceGenerator
         /// <summary>
         /// Shape for a page of terminal templates.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>> __PaginatedResult_TerminalTemplate;
+        private global::PolyType.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>> __PaginatedResult_TerminalTemplate;
         private const ulong __RequiredMembersMask_PaginatedResult_TerminalTemplate = 1;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int> __SetAccessor_PaginatedResult_TerminalTemplate_TotalItems_Delegate;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int> __SetAccessor_PaginatedResult_TerminalTemplate_PageSize_Delegate;
@@ -223,7 +223,7 @@ namespace PolyType.SourceGenerator
         /// <summary>
         /// Shape for a page of suppliers.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>> __PaginatedResult_Supplier;
+        private global::PolyType.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>> __PaginatedResult_Supplier;
         private const ulong __RequiredMembersMask_PaginatedResult_Supplier = 1;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>, int> __SetAccessor_PaginatedResult_Supplier_TotalItems_Delegate;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>, int> __SetAccessor_PaginatedResult_Supplier_PageSize_Delegate;
@@ -233,7 +233,7 @@ namespace PolyType.SourceGenerator
         /// <summary>
         /// Shape for a page of product to handling-unit-type mappings.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>> __PaginatedResult_ProductHandlingUnitTypeMapping;
+        private global::PolyType.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>> __PaginatedResult_ProductHandlingUnitTypeMapping;
         private const ulong __RequiredMembersMask_PaginatedResult_ProductHandlingUnitTypeMapping = 1;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int> __SetAccessor_PaginatedResult_ProductHandlingUnitTypeMapping_TotalItems_Delegate;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int> __SetAccessor_PaginatedResult_ProductHandlingUnitTypeMapping_PageSize_Delegate;
@@ -243,7 +243,7 @@ namespace PolyType.SourceGenerator
         /// <summary>
         /// Shape for a page of series.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>> __PaginatedResult_Series;
+        private global::PolyType.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>> __PaginatedResult_Series;
         private const ulong __RequiredMembersMask_PaginatedResult_Series = 1;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int> __SetAccessor_PaginatedResult_Series_TotalItems_Delegate;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int> __SetAccessor_PaginatedResult_Series_PageSize_Delegate;
@@ -253,7 +253,7 @@ namespace PolyType.SourceGenerator
         /// <summary>
         /// Shape for a page of customers.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>> __PaginatedResult_Customer;
+        private global::PolyType.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>> __PaginatedResult_Customer;
         private const ulong __RequiredMembersMask_PaginatedResult_Customer = 1;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>, int> __SetAccessor_PaginatedResult_Customer_TotalItems_Delegate;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>, int> __SetAccessor_PaginatedResult_Customer_PageSize_Delegate;
@@ -263,7 +263,7 @@ namespace PolyType.SourceGenerator
         /// <summary>
         /// Shape for a page of terminals.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>> __PaginatedResult_Terminal;
+        private global::PolyType.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>> __PaginatedResult_Terminal;
         private const ulong __RequiredMembersMask_PaginatedResult_Terminal = 1;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int> __SetAccessor_PaginatedResult_Terminal_TotalItems_Delegate;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int> __SetAccessor_PaginatedResult_Terminal_PageSize_Delegate;
@@ -273,7 +273,7 @@ namespace PolyType.SourceGenerator
         /// <summary>
         /// Shape for a page of employees.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>> __PaginatedResult_Employee;
+        private global::PolyType.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>> __PaginatedResult_Employee;
         private const ulong __RequiredMembersMask_PaginatedResult_Employee = 1;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>, int> __SetAccessor_PaginatedResult_Employee_TotalItems_Delegate;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>, int> __SetAccessor_PaginatedResult_Employee_PageSize_Delegate;
@@ -283,7 +283,7 @@ namespace PolyType.SourceGenerator
         /// <summary>
         /// Shape for a page of lots.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>> __PaginatedResult_Lot;
+        private global::PolyType.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>> __PaginatedResult_Lot;
         private const ulong __RequiredMembersMask_PaginatedResult_Lot = 1;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int> __SetAccessor_PaginatedResult_Lot_TotalItems_Delegate;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int> __SetAccessor_PaginatedResult_Lot_PageSize_Delegate;
@@ -293,7 +293,7 @@ namespace PolyType.SourceGenerator
         /// <summary>
         /// Shape for a page of handling-unit types.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>> __PaginatedResult_HandlingUnitType;
+        private global::PolyType.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>> __PaginatedResult_HandlingUnitType;
         private const ulong __RequiredMembersMask_PaginatedResult_HandlingUnitType = 1;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>, int> __SetAccessor_PaginatedResult_HandlingUnitType_TotalItems_Delegate;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>, int> __SetAccessor_PaginatedResult_HandlingUnitType_PageSize_Delegate;
@@ -303,7 +303,7 @@ namespace PolyType.SourceGenerator
         /// <summary>
         /// Shape for a page of products.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>> __PaginatedResult_Product;
+        private global::PolyType.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>> __PaginatedResult_Product;
         private const ulong __RequiredMembersMask_PaginatedResult_Product = 1;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int> __SetAccessor_PaginatedResult_Product_TotalItems_Delegate;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int> __SetAccessor_PaginatedResult_Product_PageSize_Delegate;
@@ -313,7 +313,7 @@ namespace PolyType.SourceGenerator
         /// <summary>
         /// Shape for a page of locations.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>> __PaginatedResult_Location;
+        private global::PolyType.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>> __PaginatedResult_Location;
         private const ulong __RequiredMembersMask_PaginatedResult_Location = 1;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int> __SetAccessor_PaginatedResult_Location_TotalItems_Delegate;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int> __SetAccessor_PaginatedResult_Location_PageSize_Delegate;
@@ -323,7 +323,7 @@ namespace PolyType.SourceGenerator
         /// <summary>
         /// Shape for a page of documents.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>> __PaginatedResult_Document;
+        private global::PolyType.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>> __PaginatedResult_Document;
         private const ulong __RequiredMembersMask_PaginatedResult_Document = 1;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int> __SetAccessor_PaginatedResult_Document_TotalItems_Delegate;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int> __SetAccessor_PaginatedResult_Document_PageSize_Delegate;
@@ -333,7 +333,7 @@ namespace PolyType.SourceGenerator
         /// <summary>
         /// Shape for a page of units of measure.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>> __PaginatedResult_UOM;
+        private global::PolyType.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>> __PaginatedResult_UOM;
         private const ulong __RequiredMembersMask_PaginatedResult_UOM = 1;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, int> __SetAccessor_PaginatedResult_UOM_TotalItems_Delegate;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, int> __SetAccessor_PaginatedResult_UOM_PageSize_Delegate;
@@ -343,7 +343,7 @@ namespace PolyType.SourceGenerator
         /// <summary>
         /// Shape for a page of egg sizes.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>> __PaginatedResult_EggSize;
+        private global::PolyType.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>> __PaginatedResult_EggSize;
         private const ulong __RequiredMembersMask_PaginatedResult_EggSize = 1;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>, int> __SetAccessor_PaginatedResult_EggSize_TotalItems_Delegate;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>, int> __SetAccessor_PaginatedResult_EggSize_PageSize_Delegate;
@@ -353,7 +353,7 @@ namespace PolyType.SourceGenerator
         /// <summary>
         /// Shape for a page of carriers.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>> __PaginatedResult_Carrier;
+        private global::PolyType.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>> __PaginatedResult_Carrier;
         private const ulong __RequiredMembersMask_PaginatedResult_Carrier = 1;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int> __SetAccessor_PaginatedResult_Carrier_TotalItems_Delegate;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int> __SetAccessor_PaginatedResult_Carrier_PageSize_Delegate;
@@ -363,7 +363,7 @@ namespace PolyType.SourceGenerator
         /// <summary>
         /// Shape for a page of pack specs.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>> __PaginatedResult_PackSpec;
+        private global::PolyType.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>> __PaginatedResult_PackSpec;
         private const ulong __RequiredMembersMask_PaginatedResult_PackSpec = 1;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int> __SetAccessor_PaginatedResult_PackSpec_TotalItems_Delegate;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int> __SetAccessor_PaginatedResult_PackSpec_PageSize_Delegate;
@@ -374,7 +374,7 @@ namespace PolyType.SourceGenerator
         /// Shape for a page of vehicles. This is the last paged entity. A paged call for any type
         /// not listed above has no shape in this provider.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>> __PaginatedResult_Vehicle;
+        private global::PolyType.ITypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>> __PaginatedResult_Vehicle;
         private const ulong __RequiredMembersMask_PaginatedResult_Vehicle = 1;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int> __SetAccessor_PaginatedResult_Vehicle_TotalItems_Delegate;
         private static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int> __SetAccessor_PaginatedResult_Vehicle_PageSize_Delegate;
@@ -384,23 +384,23 @@ namespace PolyType.SourceGenerator
         /// <summary>
         /// Shape for plain object.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<object> __Object;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.User> __User;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.ProductSupplier> __ProductSupplier;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.ProductionState> __ProductionState;
+        private global::PolyType.ITypeShape<object> __Object;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.User> __User;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.ProductSupplier> __ProductSupplier;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.ProductionState> __ProductionState;
         /// <summary>
         /// Required-members mask for ProductionState. The value 7 is binary 111, so three members
         /// are required.
         /// </summary>
         private const ulong __RequiredMembersMask_ProductionState = 7;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.TerminalType> __TerminalType;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.ReportFile> __ReportFile;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.ProductionRunProduct> __ProductionRunProduct;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.TerminalType> __TerminalType;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.ReportFile> __ReportFile;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.ProductionRunProduct> __ProductionRunProduct;
         /// <summary>
         /// Shape for the remote hub interface. The masks that follow are kept per method, and each
         /// bit stands for a required parameter of that method.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Interfaces.IApiHub> __IApiHub;
+        private global::PolyType.ITypeShape<global::Shared.Interfaces.IApiHub> __IApiHub;
         /// <summary>
         /// In each IApiHub mask, bit n stands for the n-th required parameter of that method. A
         /// value of 1 means one argument must be supplied. A value of 0 means the call can be made
@@ -881,315 +881,490 @@ namespace PolyType.SourceGenerator
         /// </summary>
         private const ulong __RequiredMembersMask_IApiHub_404_SequenceCounter_GetNextSsccNumberAsync = 3;
         private const ulong __RequiredMembersMask_IApiHub_405_SequenceCounter_GetNextLpnNumberAsync = 7;
-        private global::PolyType.Abstractions.ITypeShape<global::System.DateTimeOffset> __DateTimeOffset;
-        private global::PolyType.Abstractions.ITypeShape<decimal> __Decimal;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.ProductionRunSupplyStatus> __ProductionRunSupplyStatus;
+        private global::PolyType.ITypeShape<global::System.DateTimeOffset> __DateTimeOffset;
+        private global::PolyType.ITypeShape<decimal> __Decimal;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.ProductionRunSupplyStatus> __ProductionRunSupplyStatus;
         /// <summary>
         /// Three required members (7) for ProductionRunSupplyStatus.
         /// </summary>
         private const ulong __RequiredMembersMask_ProductionRunSupplyStatus = 7;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.SerializableOrderCriterion> __SerializableOrderCriterion;
+        private global::PolyType.ITypeShape<global::Shared.Common.SerializableOrderCriterion> __SerializableOrderCriterion;
         /// <summary>
         /// Two required members (3) for SerializableOrderCriterion.
         /// </summary>
         private const ulong __RequiredMembersMask_SerializableOrderCriterion = 3;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.BOMLine> __BOMLine;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Enums.PropertyRequirement> __PropertyRequirement;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Interfaces.SaveManyResult> __SaveManyResult;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.BOMLine> __BOMLine;
+        private global::PolyType.ITypeShape<global::Shared.Common.Enums.PropertyRequirement> __PropertyRequirement;
+        private global::PolyType.ITypeShape<global::Shared.Interfaces.SaveManyResult> __SaveManyResult;
         /// <summary>
         /// Two required members for SaveManyResult.
         /// </summary>
         private const ulong __RequiredMembersMask_SaveManyResult = 3;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.PackSpecLevel> __PackSpecLevel;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Filters.CarrierFilter> __CarrierFilter;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.SupplierProductType> __SupplierProductType;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.EggGraderProduct> __EggGraderProduct;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.PackSpecOperationType> __PackSpecOperationType;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.PackSpecLevel> __PackSpecLevel;
+        private global::PolyType.ITypeShape<global::Shared.Common.Filters.CarrierFilter> __CarrierFilter;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.SupplierProductType> __SupplierProductType;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.EggGraderProduct> __EggGraderProduct;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.PackSpecOperationType> __PackSpecOperationType;
         /// <summary>
         /// Unit shape. It stands in where a call returns no value.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<global::PolyType.Abstractions.Unit> __Unit;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.TradeLot> __TradeLot;
-        private global::PolyType.Abstractions.ITypeShape<global::Data.Entities.Enums.UomType> __UomType;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Filters.InventoryFilter> __InventoryFilter;
-        private global::PolyType.Abstractions.ITypeShape<global::System.TimeSpan> __TimeSpan;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Filters.CustomerFilter> __CustomerFilter;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.ProductionRun> __ProductionRun;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.Driver> __Driver;
-        private global::PolyType.Abstractions.ITypeShape<bool> __Boolean;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.LotType> __LotType;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.HandlingUnit> __HandlingUnit;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.EggGrader> __EggGrader;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.TerminalPrinter> __TerminalPrinter;
-        private global::PolyType.Abstractions.ITypeShape<global::System.DateTime> __DateTime;
-        private global::PolyType.Abstractions.ITypeShape<global::Data.Entities.Enums.StockMovementType> __StockMovementType;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.ProductEggSizeMapping> __ProductEggSizeMapping;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Diagnostics.PerfTrace.Entry> __Entry;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.DocumentLease> __DocumentLease;
+        private global::PolyType.ITypeShape<global::PolyType.Abstractions.Unit> __Unit;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.TradeLot> __TradeLot;
+        private global::PolyType.ITypeShape<global::Data.Entities.Enums.UomType> __UomType;
+        private global::PolyType.ITypeShape<global::Shared.Common.Filters.InventoryFilter> __InventoryFilter;
+        private global::PolyType.ITypeShape<global::System.TimeSpan> __TimeSpan;
+        private global::PolyType.ITypeShape<global::Shared.Common.Filters.CustomerFilter> __CustomerFilter;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.ProductionRun> __ProductionRun;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.Driver> __Driver;
+        private global::PolyType.ITypeShape<bool> __Boolean;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.LotType> __LotType;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.HandlingUnit> __HandlingUnit;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.EggGrader> __EggGrader;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.TerminalPrinter> __TerminalPrinter;
+        private global::PolyType.ITypeShape<global::System.DateTime> __DateTime;
+        private global::PolyType.ITypeShape<global::Data.Entities.Enums.StockMovementType> __StockMovementType;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.ProductEggSizeMapping> __ProductEggSizeMapping;
+        private global::PolyType.ITypeShape<global::Shared.Common.Diagnostics.PerfTrace.Entry> __Entry;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.DocumentLease> __DocumentLease;
         /// <summary>
         /// Mask 15 means four DocumentLease members are required, which matches the four setters
         /// declared at the top.
         /// </summary>
         private const ulong __RequiredMembersMask_DocumentLease = 15;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.ValueObjects.StockLevel> __StockLevel;
+        private global::PolyType.ITypeShape<global::Shared.Common.ValueObjects.StockLevel> __StockLevel;
         /// <summary>
         /// 511 is 2^9 - 1, so nine StockLevel members are required.
         /// </summary>
         private const ulong __RequiredMembersMask_StockLevel = 511;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.TerminalTemplate> __TerminalTemplate;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.DocumentStatus> __DocumentStatus;
-        private global::PolyType.Abstractions.ITypeShape<byte> __Byte;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.ValueObjects.ProductQuantity> __ProductQuantity;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.TerminalTemplate> __TerminalTemplate;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.DocumentStatus> __DocumentStatus;
+        private global::PolyType.ITypeShape<byte> __Byte;
+        private global::PolyType.ITypeShape<global::Shared.Common.ValueObjects.ProductQuantity> __ProductQuantity;
         /// <summary>
         /// Three required members for ProductQuantity.
         /// </summary>
         private const ulong __RequiredMembersMask_ProductQuantity = 7;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.Supplier> __Supplier;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.ValueObjects.SortDirection> __SortDirection;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.Country> __Country;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.Supplier> __Supplier;
+        private global::PolyType.ITypeShape<global::Shared.Common.ValueObjects.SortDirection> __SortDirection;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.Country> __Country;
         /// <summary>
         /// Four required members for Country.
         /// </summary>
         private const ulong __RequiredMembersMask_Country = 15;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping> __ProductHandlingUnitTypeMapping;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.Series> __Series;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.PackagingMaterialAllocation> __PackagingMaterialAllocation;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.Customer> __Customer;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.Terminal> __Terminal;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Enums.CustomerAddressTypeCode> __CustomerAddressTypeCode;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.Employee> __Employee;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Filters.ProductionBatchFilter> __ProductionBatchFilter;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Models.RawStockLevel> __RawStockLevel;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping> __ProductHandlingUnitTypeMapping;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.Series> __Series;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.PackagingMaterialAllocation> __PackagingMaterialAllocation;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.Customer> __Customer;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.Terminal> __Terminal;
+        private global::PolyType.ITypeShape<global::Shared.Common.Enums.CustomerAddressTypeCode> __CustomerAddressTypeCode;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.Employee> __Employee;
+        private global::PolyType.ITypeShape<global::Shared.Common.Filters.ProductionBatchFilter> __ProductionBatchFilter;
+        private global::PolyType.ITypeShape<global::Shared.Common.Models.RawStockLevel> __RawStockLevel;
         /// <summary>
         /// 2047 is 2^11 - 1, so eleven RawStockLevel members are required.
         /// </summary>
         private const ulong __RequiredMembersMask_RawStockLevel = 2047;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.HandlingUnitProduct> __HandlingUnitProduct;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.Lot> __Lot;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.DocumentLine> __DocumentLine;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.HandlingUnitType> __HandlingUnitType;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.DocumentType> __DocumentType;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.BOM> __BOM;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Dtos.SemanticVersionDto> __SemanticVersionDto;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Filters.ProductEggSizeMappingFilter> __ProductEggSizeMappingFilter;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Interfaces.AuthLoginResult> __AuthLoginResult;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.HandlingUnitProduct> __HandlingUnitProduct;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.Lot> __Lot;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.DocumentLine> __DocumentLine;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.HandlingUnitType> __HandlingUnitType;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.DocumentType> __DocumentType;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.BOM> __BOM;
+        private global::PolyType.ITypeShape<global::Shared.Common.Dtos.SemanticVersionDto> __SemanticVersionDto;
+        private global::PolyType.ITypeShape<global::Shared.Common.Filters.ProductEggSizeMappingFilter> __ProductEggSizeMappingFilter;
+        private global::PolyType.ITypeShape<global::Shared.Interfaces.AuthLoginResult> __AuthLoginResult;
         /// <summary>
         /// Two required members for AuthLoginResult.
         /// </summary>
         private const ulong __RequiredMembersMask_AuthLoginResult = 3;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.EggGraderType> __EggGraderType;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.CustomerAddress> __CustomerAddress;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.Product> __Product;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.DocumentStatusChange> __DocumentStatusChange;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.DocumentProductionBatch> __DocumentProductionBatch;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Enums.InfeedTypeCode> __InfeedTypeCode;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.UOMCategory> __UOMCategory;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.TerminalDocumentTemplateRule> __TerminalDocumentTemplateRule;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Models.StockBalance> __StockBalance;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Filters.ProductHandlingUnitTypeMappingFilter> __ProductHandlingUnitTypeMappingFilter;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Filters.DocumentFilter> __DocumentFilter;
-        private global::PolyType.Abstractions.ITypeShape<global::Data.Entities.Enums.StockStatus> __StockStatus;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Guid> __Guid;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.SupplierLayingHouse> __SupplierLayingHouse;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.ValueObjects.StockLevelReference> __StockLevelReference;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.EggGraderType> __EggGraderType;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.CustomerAddress> __CustomerAddress;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.Product> __Product;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.DocumentStatusChange> __DocumentStatusChange;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.DocumentProductionBatch> __DocumentProductionBatch;
+        private global::PolyType.ITypeShape<global::Shared.Common.Enums.InfeedTypeCode> __InfeedTypeCode;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.UOMCategory> __UOMCategory;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.TerminalDocumentTemplateRule> __TerminalDocumentTemplateRule;
+        private global::PolyType.ITypeShape<global::Shared.Common.Models.StockBalance> __StockBalance;
+        private global::PolyType.ITypeShape<global::Shared.Common.Filters.ProductHandlingUnitTypeMappingFilter> __ProductHandlingUnitTypeMappingFilter;
+        private global::PolyType.ITypeShape<global::Shared.Common.Filters.DocumentFilter> __DocumentFilter;
+        private global::PolyType.ITypeShape<global::Data.Entities.Enums.StockStatus> __StockStatus;
+        private global::PolyType.ITypeShape<global::System.Guid> __Guid;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.SupplierLayingHouse> __SupplierLayingHouse;
+        private global::PolyType.ITypeShape<global::Shared.Common.ValueObjects.StockLevelReference> __StockLevelReference;
         /// <summary>
         /// 127 is 2^7 - 1, so seven StockLevelReference members are required.
         /// </summary>
         private const ulong __RequiredMembersMask_StockLevelReference = 127;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.EggGraderEquipment> __EggGraderEquipment;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Models.OutstandingOrderDemandEntry> __OutstandingOrderDemandEntry;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.EggGraderEquipment> __EggGraderEquipment;
+        private global::PolyType.ITypeShape<global::Shared.Common.Models.OutstandingOrderDemandEntry> __OutstandingOrderDemandEntry;
         /// <summary>
         /// 31 means five required members, which matches the five OutstandingOrderDemandEntry
         /// setters declared at the top.
         /// </summary>
         private const ulong __RequiredMembersMask_OutstandingOrderDemandEntry = 31;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.EggGraderProductionSystemMapping> __EggGraderProductionSystemMapping;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.ProductPackagingLine> __ProductPackagingLine;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.PackSpecProduct> __PackSpecProduct;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Enums.CarrierTypeCode> __CarrierTypeCode;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.TerminalScreen> __TerminalScreen;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Enums.PackSpecMaterialType> __PackSpecMaterialType;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Enums.EggProducerTypeCode> __EggProducerTypeCode;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.ProductionRunStatus> __ProductionRunStatus;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.DocumentLineAllocation> __DocumentLineAllocation;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.ValueObjects.CarrierType> __CarrierType;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.ProductType> __ProductType;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.StockTrackingType> __StockTrackingType;
-        private global::PolyType.Abstractions.ITypeShape<int> __Int32;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Filters.DocumentTypeFilter> __DocumentTypeFilter;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.PackSpecWarehouse> __PackSpecWarehouse;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.EggDefect> __EggDefect;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.EggGraderProductMapping> __EggGraderProductMapping;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.EggProductionSystem> __EggProductionSystem;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.EggGrade> __EggGrade;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Filters.LotFilter> __LotFilter;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Models.PackagingMaterialStockModel> __PackagingMaterialStockModel;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.EggGraderProductionSystemMapping> __EggGraderProductionSystemMapping;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.ProductPackagingLine> __ProductPackagingLine;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.PackSpecProduct> __PackSpecProduct;
+        private global::PolyType.ITypeShape<global::Shared.Common.Enums.CarrierTypeCode> __CarrierTypeCode;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.TerminalScreen> __TerminalScreen;
+        private global::PolyType.ITypeShape<global::Shared.Common.Enums.PackSpecMaterialType> __PackSpecMaterialType;
+        private global::PolyType.ITypeShape<global::Shared.Common.Enums.EggProducerTypeCode> __EggProducerTypeCode;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.ProductionRunStatus> __ProductionRunStatus;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.DocumentLineAllocation> __DocumentLineAllocation;
+        private global::PolyType.ITypeShape<global::Shared.Common.ValueObjects.CarrierType> __CarrierType;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.ProductType> __ProductType;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.StockTrackingType> __StockTrackingType;
+        private global::PolyType.ITypeShape<int> __Int32;
+        private global::PolyType.ITypeShape<global::Shared.Common.Filters.DocumentTypeFilter> __DocumentTypeFilter;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.PackSpecWarehouse> __PackSpecWarehouse;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.EggDefect> __EggDefect;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.EggGraderProductMapping> __EggGraderProductMapping;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.EggProductionSystem> __EggProductionSystem;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.EggGrade> __EggGrade;
+        private global::PolyType.ITypeShape<global::Shared.Common.Filters.LotFilter> __LotFilter;
+        private global::PolyType.ITypeShape<global::Shared.Common.Models.PackagingMaterialStockModel> __PackagingMaterialStockModel;
         /// <summary>
         /// Mask 15 means four required members, one more than the three PackagingMaterialStockModel
         /// setters declared at the top.
         /// </summary>
         private const ulong __RequiredMembersMask_PackagingMaterialStockModel = 15;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.TerminalState> __TerminalState;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.ProductionRunSupply> __ProductionRunSupply;
-        private global::PolyType.Abstractions.ITypeShape<string> __String;
-        private global::PolyType.Abstractions.ITypeShape<double> __Double;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.Location> __Location;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.Document> __Document;
-        private global::PolyType.Abstractions.ITypeShape<global::Data.Entities.Enums.StockMovementDirection> __StockMovementDirection;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Models.StockMovement> __StockMovement;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.TerminalState> __TerminalState;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.ProductionRunSupply> __ProductionRunSupply;
+        private global::PolyType.ITypeShape<string> __String;
+        private global::PolyType.ITypeShape<double> __Double;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.Location> __Location;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.Document> __Document;
+        private global::PolyType.ITypeShape<global::Data.Entities.Enums.StockMovementDirection> __StockMovementDirection;
+        private global::PolyType.ITypeShape<global::Shared.Common.Models.StockMovement> __StockMovement;
         /// <summary>
         /// 8191 is 2^13 - 1, so thirteen StockMovement members are required, the most of any type
         /// here. A 64-bit mask limits the count to 64.
         /// </summary>
         private const ulong __RequiredMembersMask_StockMovement = 8191;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.DocumentTypeDocumentStatusMapping> __DocumentTypeDocumentStatusMapping;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Filters.LocationFilter> __LocationFilter;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.Company> __Company;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.LocationType> __LocationType;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Filters.HandlingUnitFilter> __HandlingUnitFilter;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.ProductionRunSupplyBatch> __ProductionRunSupplyBatch;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.Address> __Address;
-        private global::PolyType.Abstractions.ITypeShape<ulong> __UInt64;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.EggGraderEquipmentConsumable> __EggGraderEquipmentConsumable;
-        private global::PolyType.Abstractions.ITypeShape<long> __Int64;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.TerminalTemplateScreen> __TerminalTemplateScreen;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.ProductionBatch> __ProductionBatch;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.UOM> __UOM;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.EggSize> __EggSize;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.PackSpecMaterial> __PackSpecMaterial;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.Carrier> __Carrier;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.ProductUom> __ProductUom;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.EggGraderLayingHouse> __EggGraderLayingHouse;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.ValueObjects.OperationType> __OperationType;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Diagnostics.PerfTrace.PerfTraceResult> __PerfTraceResult;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.ProductionRunBox> __ProductionRunBox;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Filters.UomFilter> __UomFilter;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Filters.ProductFilter> __ProductFilter;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.ProductPackaging> __ProductPackaging;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.PackSpec> __PackSpec;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Filters.SupplierFilter> __SupplierFilter;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.ProductionRunProductBatch> __ProductionRunProductBatch;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Enums.HandlingUnitIdentifierScheme> __HandlingUnitIdentifierScheme;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Enums.DocumentLineType> __DocumentLineType;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.Vehicle> __Vehicle;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.ValueObjects.EggProducerType> __EggProducerType;
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Enums.OperationTypeCode> __OperationTypeCode;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.DocumentTypeDocumentStatusMapping> __DocumentTypeDocumentStatusMapping;
+        private global::PolyType.ITypeShape<global::Shared.Common.Filters.LocationFilter> __LocationFilter;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.Company> __Company;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.LocationType> __LocationType;
+        private global::PolyType.ITypeShape<global::Shared.Common.Filters.HandlingUnitFilter> __HandlingUnitFilter;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.ProductionRunSupplyBatch> __ProductionRunSupplyBatch;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.Address> __Address;
+        private global::PolyType.ITypeShape<ulong> __UInt64;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.EggGraderEquipmentConsumable> __EggGraderEquipmentConsumable;
+        private global::PolyType.ITypeShape<long> __Int64;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.TerminalTemplateScreen> __TerminalTemplateScreen;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.ProductionBatch> __ProductionBatch;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.UOM> __UOM;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.EggSize> __EggSize;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.PackSpecMaterial> __PackSpecMaterial;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.Carrier> __Carrier;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.ProductUom> __ProductUom;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.EggGraderLayingHouse> __EggGraderLayingHouse;
+        private global::PolyType.ITypeShape<global::Shared.Common.ValueObjects.OperationType> __OperationType;
+        private global::PolyType.ITypeShape<global::Shared.Common.Diagnostics.PerfTrace.PerfTraceResult> __PerfTraceResult;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.ProductionRunBox> __ProductionRunBox;
+        private global::PolyType.ITypeShape<global::Shared.Common.Filters.UomFilter> __UomFilter;
+        private global::PolyType.ITypeShape<global::Shared.Common.Filters.ProductFilter> __ProductFilter;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.ProductPackaging> __ProductPackaging;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.PackSpec> __PackSpec;
+        private global::PolyType.ITypeShape<global::Shared.Common.Filters.SupplierFilter> __SupplierFilter;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.ProductionRunProductBatch> __ProductionRunProductBatch;
+        private global::PolyType.ITypeShape<global::Shared.Common.Enums.HandlingUnitIdentifierScheme> __HandlingUnitIdentifierScheme;
+        private global::PolyType.ITypeShape<global::Shared.Common.Enums.DocumentLineType> __DocumentLineType;
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.Vehicle> __Vehicle;
+        private global::PolyType.ITypeShape<global::Shared.Common.ValueObjects.EggProducerType> __EggProducerType;
+        private global::PolyType.ITypeShape<global::Shared.Common.Enums.OperationTypeCode> __OperationTypeCode;
         /// <summary>
         /// Shape for a string-to-string dictionary.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.Dictionary<string, string>> __Dictionary_String_String;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.Dictionary<string, string>> __Dictionary_String_String;
         /// <summary>
         /// Nullable shapes are kept separate from their underlying types. A nullable member needs
         /// its own entry here.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<global::System.Nullable<decimal>> __Nullable_Decimal;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Nullable<global::Data.Entities.Enums.UomType>> __Nullable_UomType;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Nullable<bool>> __Nullable_Boolean;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Nullable<global::System.DateTime>> __Nullable_DateTime;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Nullable<global::Data.Entities.Enums.StockMovementType>> __Nullable_StockMovementType;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Nullable<global::Shared.Common.Enums.InfeedTypeCode>> __Nullable_InfeedTypeCode;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Nullable<global::System.Guid>> __Nullable_Guid;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.User>> __List_User;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductSupplier>> __List_ProductSupplier;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductionState>> __List_ProductionState;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Nullable<global::Shared.Common.Enums.EggProducerTypeCode>> __Nullable_EggProducerTypeCode;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.TerminalType>> __List_TerminalType;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ReportFile>> __List_ReportFile;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductionRunProduct>> __List_ProductionRunProduct;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Nullable<int>> __Nullable_Int32;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductionRunSupplyStatus>> __List_ProductionRunSupplyStatus;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.SerializableOrderCriterion>> __List_SerializableOrderCriterion;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.BOMLine>> __List_BOMLine;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.PackSpecLevel>> __List_PackSpecLevel;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.SupplierProductType>> __List_SupplierProductType;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.EggGraderProduct>> __List_EggGraderProduct;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.PackSpecOperationType>> __List_PackSpecOperationType;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.TradeLot>> __List_TradeLot;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Nullable<long>> __Nullable_Int64;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductionRun>> __List_ProductionRun;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Driver>> __List_Driver;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.LotType>> __List_LotType;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.HandlingUnit>> __List_HandlingUnit;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.EggGrader>> __List_EggGrader;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.TerminalPrinter>> __List_TerminalPrinter;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductEggSizeMapping>> __List_ProductEggSizeMapping;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Diagnostics.PerfTrace.Entry>> __List_Entry;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.DocumentLease>> __List_DocumentLease;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.ValueObjects.StockLevel>> __List_StockLevel;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.TerminalTemplate>> __List_TerminalTemplate;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.DocumentStatus>> __List_DocumentStatus;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.ValueObjects.ProductQuantity>> __List_ProductQuantity;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Supplier>> __List_Supplier;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Country>> __List_Country;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>> __List_ProductHandlingUnitTypeMapping;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Series>> __List_Series;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.PackagingMaterialAllocation>> __List_PackagingMaterialAllocation;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Customer>> __List_Customer;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Terminal>> __List_Terminal;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Employee>> __List_Employee;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Models.RawStockLevel>> __List_RawStockLevel;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.HandlingUnitProduct>> __List_HandlingUnitProduct;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Lot>> __List_Lot;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.DocumentLine>> __List_DocumentLine;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.HandlingUnitType>> __List_HandlingUnitType;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.DocumentType>> __List_DocumentType;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.BOM>> __List_BOM;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.EggGraderType>> __List_EggGraderType;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.CustomerAddress>> __List_CustomerAddress;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Product>> __List_Product;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.DocumentStatusChange>> __List_DocumentStatusChange;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.DocumentProductionBatch>> __List_DocumentProductionBatch;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.UOMCategory>> __List_UOMCategory;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.TerminalDocumentTemplateRule>> __List_TerminalDocumentTemplateRule;
+        private global::PolyType.ITypeShape<global::System.Nullable<decimal>> __Nullable_Decimal;
+        private global::PolyType.ITypeShape<global::System.Nullable<global::Data.Entities.Enums.UomType>> __Nullable_UomType;
+        private global::PolyType.ITypeShape<global::System.Nullable<bool>> __Nullable_Boolean;
+        private global::PolyType.ITypeShape<global::System.Nullable<global::System.DateTime>> __Nullable_DateTime;
+        private global::PolyType.ITypeShape<global::System.Nullable<global::Data.Entities.Enums.StockMovementType>> __Nullable_StockMovementType;
+        private global::PolyType.ITypeShape<global::System.Nullable<global::Shared.Common.Enums.InfeedTypeCode>> __Nullable_InfeedTypeCode;
+        private global::PolyType.ITypeShape<global::System.Nullable<global::System.Guid>> __Nullable_Guid;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.User>> __List_User;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductSupplier>> __List_ProductSupplier;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductionState>> __List_ProductionState;
+        private global::PolyType.ITypeShape<global::System.Nullable<global::Shared.Common.Enums.EggProducerTypeCode>> __Nullable_EggProducerTypeCode;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.TerminalType>> __List_TerminalType;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ReportFile>> __List_ReportFile;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductionRunProduct>> __List_ProductionRunProduct;
+        private global::PolyType.ITypeShape<global::System.Nullable<int>> __Nullable_Int32;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductionRunSupplyStatus>> __List_ProductionRunSupplyStatus;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.SerializableOrderCriterion>> __List_SerializableOrderCriterion;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.BOMLine>> __List_BOMLine;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.PackSpecLevel>> __List_PackSpecLevel;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.SupplierProductType>> __List_SupplierProductType;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.EggGraderProduct>> __List_EggGraderProduct;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.PackSpecOperationType>> __List_PackSpecOperationType;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.TradeLot>> __List_TradeLot;
+        private global::PolyType.ITypeShape<global::System.Nullable<long>> __Nullable_Int64;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductionRun>> __List_ProductionRun;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Driver>> __List_Driver;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.LotType>> __List_LotType;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.HandlingUnit>> __List_HandlingUnit;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.EggGrader>> __List_EggGrader;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.TerminalPrinter>> __List_TerminalPrinter;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductEggSizeMapping>> __List_ProductEggSizeMapping;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Diagnostics.PerfTrace.Entry>> __List_Entry;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.DocumentLease>> __List_DocumentLease;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.ValueObjects.StockLevel>> __List_StockLevel;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.TerminalTemplate>> __List_TerminalTemplate;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.DocumentStatus>> __List_DocumentStatus;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.ValueObjects.ProductQuantity>> __List_ProductQuantity;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Supplier>> __List_Supplier;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Country>> __List_Country;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>> __List_ProductHandlingUnitTypeMapping;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Series>> __List_Series;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.PackagingMaterialAllocation>> __List_PackagingMaterialAllocation;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Customer>> __List_Customer;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Terminal>> __List_Terminal;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Employee>> __List_Employee;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Models.RawStockLevel>> __List_RawStockLevel;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.HandlingUnitProduct>> __List_HandlingUnitProduct;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Lot>> __List_Lot;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.DocumentLine>> __List_DocumentLine;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.HandlingUnitType>> __List_HandlingUnitType;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.DocumentType>> __List_DocumentType;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.BOM>> __List_BOM;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.EggGraderType>> __List_EggGraderType;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.CustomerAddress>> __List_CustomerAddress;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Product>> __List_Product;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.DocumentStatusChange>> __List_DocumentStatusChange;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.DocumentProductionBatch>> __List_DocumentProductionBatch;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.UOMCategory>> __List_UOMCategory;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.TerminalDocumentTemplateRule>> __List_TerminalDocumentTemplateRule;
         /// <summary>
         /// Shape for List&lt;Guid&gt;. It is distinct from the IEnumerable&lt;Guid&gt; shape at the
         /// top.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::System.Guid>> __List_Guid;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.SupplierLayingHouse>> __List_SupplierLayingHouse;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.EggGraderEquipment>> __List_EggGraderEquipment;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Models.OutstandingOrderDemandEntry>> __List_OutstandingOrderDemandEntry;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.EggGraderProductionSystemMapping>> __List_EggGraderProductionSystemMapping;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductPackagingLine>> __List_ProductPackagingLine;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.PackSpecProduct>> __List_PackSpecProduct;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.TerminalScreen>> __List_TerminalScreen;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductionRunStatus>> __List_ProductionRunStatus;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.DocumentLineAllocation>> __List_DocumentLineAllocation;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductType>> __List_ProductType;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.StockTrackingType>> __List_StockTrackingType;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.PackSpecWarehouse>> __List_PackSpecWarehouse;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.EggDefect>> __List_EggDefect;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.EggGraderProductMapping>> __List_EggGraderProductMapping;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.EggProductionSystem>> __List_EggProductionSystem;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.EggGrade>> __List_EggGrade;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Models.PackagingMaterialStockModel>> __List_PackagingMaterialStockModel;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.TerminalState>> __List_TerminalState;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductionRunSupply>> __List_ProductionRunSupply;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<string>> __List_String;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Location>> __List_Location;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Document>> __List_Document;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Models.StockMovement>> __List_StockMovement;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.DocumentTypeDocumentStatusMapping>> __List_DocumentTypeDocumentStatusMapping;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.LocationType>> __List_LocationType;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductionRunSupplyBatch>> __List_ProductionRunSupplyBatch;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Address>> __List_Address;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.EggGraderEquipmentConsumable>> __List_EggGraderEquipmentConsumable;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.TerminalTemplateScreen>> __List_TerminalTemplateScreen;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductionBatch>> __List_ProductionBatch;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.UOM>> __List_UOM;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.EggSize>> __List_EggSize;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.PackSpecMaterial>> __List_PackSpecMaterial;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Carrier>> __List_Carrier;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductUom>> __List_ProductUom;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.EggGraderLayingHouse>> __List_EggGraderLayingHouse;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductionRunBox>> __List_ProductionRunBox;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductPackaging>> __List_ProductPackaging;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.PackSpec>> __List_PackSpec;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductionRunProductBatch>> __List_ProductionRunProductBatch;
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Vehicle>> __List_Vehicle;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::System.Guid>> __List_Guid;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.SupplierLayingHouse>> __List_SupplierLayingHouse;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.EggGraderEquipment>> __List_EggGraderEquipment;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Models.OutstandingOrderDemandEntry>> __List_OutstandingOrderDemandEntry;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.EggGraderProductionSystemMapping>> __List_EggGraderProductionSystemMapping;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductPackagingLine>> __List_ProductPackagingLine;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.PackSpecProduct>> __List_PackSpecProduct;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.TerminalScreen>> __List_TerminalScreen;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductionRunStatus>> __List_ProductionRunStatus;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.DocumentLineAllocation>> __List_DocumentLineAllocation;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductType>> __List_ProductType;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.StockTrackingType>> __List_StockTrackingType;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.PackSpecWarehouse>> __List_PackSpecWarehouse;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.EggDefect>> __List_EggDefect;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.EggGraderProductMapping>> __List_EggGraderProductMapping;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.EggProductionSystem>> __List_EggProductionSystem;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.EggGrade>> __List_EggGrade;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Models.PackagingMaterialStockModel>> __List_PackagingMaterialStockModel;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.TerminalState>> __List_TerminalState;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductionRunSupply>> __List_ProductionRunSupply;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<string>> __List_String;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Location>> __List_Location;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Document>> __List_Document;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Models.StockMovement>> __List_StockMovement;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.DocumentTypeDocumentStatusMapping>> __List_DocumentTypeDocumentStatusMapping;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.LocationType>> __List_LocationType;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductionRunSupplyBatch>> __List_ProductionRunSupplyBatch;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Address>> __List_Address;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.EggGraderEquipmentConsumable>> __List_EggGraderEquipmentConsumable;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.TerminalTemplateScreen>> __List_TerminalTemplateScreen;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductionBatch>> __List_ProductionBatch;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.UOM>> __List_UOM;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.EggSize>> __List_EggSize;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.PackSpecMaterial>> __List_PackSpecMaterial;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Carrier>> __List_Carrier;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductUom>> __List_ProductUom;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.EggGraderLayingHouse>> __List_EggGraderLayingHouse;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductionRunBox>> __List_ProductionRunBox;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductPackaging>> __List_ProductPackaging;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.PackSpec>> __List_PackSpec;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductionRunProductBatch>> __List_ProductionRunProductBatch;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.List<global::Shared.Common.Entities.Vehicle>> __List_Vehicle;
         /// <summary>
         /// Shape for a map from Guid keys to decimal values.
         /// </summary>
-        private global::PolyType.Abstractions.ITypeShape<global::System.Collections.Generic.Dictionary<global::System.Guid, decimal>> __Dictionary_Guid_Decimal;
+        private global::PolyType.ITypeShape<global::System.Collections.Generic.Dictionary<global::System.Guid, decimal>> __Dictionary_Guid_Decimal;
+
+        /// <summary>The provider's one instance.</summary>
+        public static global::PolyType.SourceGenerator.TypeShapeProvider_Shared_Common Default { get; } = new();
+
+        private TypeShapeProvider_Shared_Common()
+        {
+            HandlingUnit = __CreateObject<global::Shared.Common.Entities.HandlingUnit>();
+            RawStockLevel = new global::PolyType.SourceGenModel.SourceGenObjectTypeShape<global::Shared.Common.Models.RawStockLevel>
+            {
+                Provider = this,
+                ConstructorFactory = __CreateConstructor_RawStockLevel,
+            };
+            Lot = __CreateObject<global::Shared.Common.Entities.Lot>();
+            Product = __CreateObject<global::Shared.Common.Entities.Product>();
+            StockStatus = __CreateEnum<global::Data.Entities.Enums.StockStatus>();
+            Guid = __CreateValue<global::System.Guid>();
+            Location = __CreateObject<global::Shared.Common.Entities.Location>();
+            ProductionBatch = __CreateObject<global::Shared.Common.Entities.ProductionBatch>();
+            UOM = __CreateObject<global::Shared.Common.Entities.UOM>();
+            ProductPackaging = __CreateObject<global::Shared.Common.Entities.ProductPackaging>();
+        }
+
+        public override global::PolyType.ITypeShape? GetTypeShape(global::System.Type type)
+        {
+            return (type?.ToString()) switch
+            {
+                "Shared.Common.Models.RawStockLevel" => RawStockLevel,
+                "Shared.Common.Entities.HandlingUnit" => HandlingUnit,
+                "Shared.Common.Entities.Lot" => Lot,
+                "Shared.Common.Entities.Product" => Product,
+                "Data.Entities.Enums.StockStatus" => StockStatus,
+                "System.Guid" => Guid,
+                "Shared.Common.Entities.Location" => Location,
+                "Shared.Common.Entities.ProductionBatch" => ProductionBatch,
+                "Shared.Common.Entities.UOM" => UOM,
+                "Shared.Common.Entities.ProductPackaging" => ProductPackaging,
+                "System.Nullable`1[System.Guid]" => Nullable_Guid,
+                "System.Decimal" => Decimal,
+                "System.Int32" => Int32,
+                "System.String" => String,
+                "System.DateTime" => DateTime,
+                "System.DateTimeOffset" => DateTimeOffset,
+                "Shared.Common.Entities.Customer" => Customer,
+                "Shared.Common.Entities.Carrier" => Carrier,
+                "Shared.Common.Entities.DocumentLease" => DocumentLease,
+                "Shared.Common.Models.OutstandingOrderDemandEntry" => OutstandingOrderDemandEntry,
+                "Shared.Common.Models.PackagingMaterialStockModel" => PackagingMaterialStockModel,
+                _ => null,
+            };
+        }
+
+        private global::PolyType.ITypeShape<global::System.Guid?> Nullable_Guid =>
+            __Nullable_Guid ?? __Init_Singleton(ref __Nullable_Guid, __CreateNullable(() => Guid));
+
+        private global::PolyType.ITypeShape<decimal> Decimal =>
+            __Decimal ?? __Init_Singleton(ref __Decimal, __CreateValue<decimal>());
+
+        private global::PolyType.ITypeShape<int> Int32 =>
+            __Int32 ?? __Init_Singleton(ref __Int32, __CreateValue<int>());
+
+        private global::PolyType.ITypeShape<string> String =>
+            __String ?? __Init_Singleton(ref __String, __CreateValue<string>());
+
+        private global::PolyType.ITypeShape<global::System.DateTime> DateTime =>
+            __DateTime ?? __Init_Singleton(ref __DateTime, __CreateValue<global::System.DateTime>());
+
+        private global::PolyType.ITypeShape<global::System.DateTimeOffset> DateTimeOffset =>
+            __DateTimeOffset ?? __Init_Singleton(ref __DateTimeOffset, __CreateValue<global::System.DateTimeOffset>());
+
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.Customer> Customer =>
+            __Customer ?? __Init_Singleton(ref __Customer, __CreateObject<global::Shared.Common.Entities.Customer>());
+
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.Carrier> Carrier =>
+            __Carrier ?? __Init_Singleton(ref __Carrier, __Create_Carrier());
+
+        private global::System.Collections.Generic.IEnumerable<global::PolyType.Abstractions.IPropertyShape> __CreateProperties_Carrier() => [];
+
+        private global::PolyType.Abstractions.IConstructorShape __CreateConstructor_Carrier() => __CreateDefaultConstructor(Carrier);
+
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.DocumentLease> DocumentLease =>
+            __DocumentLease ?? __Init_Singleton(ref __DocumentLease, __CreateObject<global::Shared.Common.Entities.DocumentLease>(shape =>
+            [
+                __CreateProperty(shape, 0, "DocumentId", Guid, obj => obj.DocumentId, __SetAccessor_DocumentLease_DocumentId),
+                __CreateProperty(shape, 1, "SessionId", String, obj => obj.SessionId, __SetAccessor_DocumentLease_SessionId),
+                __CreateProperty(shape, 2, "TerminalId", Guid, obj => obj.TerminalId, __SetAccessor_DocumentLease_TerminalId),
+                __CreateProperty(shape, 3, "ExpiresAt", DateTimeOffset, obj => obj.ExpiresAt, __SetAccessor_DocumentLease_ExpiresAt),
+            ]));
+
+        private global::PolyType.ITypeShape<global::Shared.Common.Models.OutstandingOrderDemandEntry> OutstandingOrderDemandEntry =>
+            __OutstandingOrderDemandEntry ?? __Init_Singleton(ref __OutstandingOrderDemandEntry, __CreateObject<global::Shared.Common.Models.OutstandingOrderDemandEntry>(shape =>
+            [
+                __CreateProperty(shape, 0, "PromisedDeliveryDate", DateTime, obj => obj.PromisedDeliveryDate, __SetAccessor_OutstandingOrderDemandEntry_PromisedDeliveryDate),
+                __CreateProperty(shape, 1, "Customer", Customer, obj => obj.Customer!, __SetAccessor_OutstandingOrderDemandEntry_Customer),
+                __CreateProperty(shape, 2, "Product", Product, obj => obj.Product!, __SetAccessor_OutstandingOrderDemandEntry_Product),
+                __CreateProperty(shape, 3, "Uom", UOM, obj => obj.Uom!, __SetAccessor_OutstandingOrderDemandEntry_Uom),
+                __CreateProperty(shape, 4, "TotalQuantity", Decimal, obj => obj.TotalQuantity, __SetAccessor_OutstandingOrderDemandEntry_TotalQuantity),
+            ]));
+
+        private global::PolyType.ITypeShape<global::Shared.Common.Models.PackagingMaterialStockModel> PackagingMaterialStockModel =>
+            __PackagingMaterialStockModel ?? __Init_Singleton(ref __PackagingMaterialStockModel, __CreateObject<global::Shared.Common.Models.PackagingMaterialStockModel>(shape =>
+            [
+                __CreateProperty(shape, 0, "Product", Product, obj => obj.Product!, __SetAccessor_PackagingMaterialStockModel_Product),
+                __CreateProperty(shape, 1, "UOM", UOM, obj => obj.UOM!, __SetAccessor_PackagingMaterialStockModel_UOM),
+                __CreateProperty(shape, 2, "RequiredQuantity", Decimal, obj => obj.RequiredQuantity, __SetAccessor_PackagingMaterialStockModel_RequiredQuantity),
+            ]));
+
+        private T __Init_Singleton<T>(ref T? field, T value) where T : class
+        {
+            T? result = global::System.Threading.Interlocked.CompareExchange(ref field, value, default);
+            return result is null ? value : result;
+        }
+
+        /// <summary>An object shape that creates <typeparamref name="T"/> through its public parameterless constructor.</summary>
+        private global::PolyType.ITypeShape<T> __CreateObject<T>(global::System.Func<global::PolyType.Abstractions.IObjectTypeShape<T>, global::PolyType.Abstractions.IPropertyShape[]>? properties = null) where T : new()
+        {
+            global::PolyType.SourceGenModel.SourceGenObjectTypeShape<T>? shape = null;
+            return shape = new global::PolyType.SourceGenModel.SourceGenObjectTypeShape<T>
+            {
+                Provider = this,
+                ConstructorFactory = () => __CreateDefaultConstructor(shape!),
+                PropertiesFactory = properties is null ? null : () => properties(shape!),
+            };
+        }
+
+        private static global::PolyType.Abstractions.IConstructorShape __CreateDefaultConstructor<T>(global::PolyType.ITypeShape<T> declaringType) where T : new()
+        {
+            return new global::PolyType.SourceGenModel.SourceGenConstructorShape<T, global::PolyType.SourceGenModel.EmptyArgumentState>
+            {
+                DeclaringType = (global::PolyType.Abstractions.IObjectTypeShape<T>)declaringType,
+                DefaultConstructor = static () => new T(),
+                IsPublic = true,
+            };
+        }
+
+        /// <summary>A property shape whose getter reads the property and whose setter calls <paramref name="setter"/>.</summary>
+        private static global::PolyType.Abstractions.IPropertyShape __CreateProperty<TDeclaringType, TPropertyType>(global::PolyType.Abstractions.IObjectTypeShape<TDeclaringType> declaringType, int position, string name, global::PolyType.ITypeShape<TPropertyType> propertyType, global::System.Func<TDeclaringType, TPropertyType> getter, global::System.Action<TDeclaringType, TPropertyType> setter)
+        {
+            return new global::PolyType.SourceGenModel.SourceGenPropertyShape<TDeclaringType, TPropertyType>
+            {
+                Position = position,
+                Name = name,
+                DeclaringType = declaringType,
+                PropertyType = propertyType,
+                Getter = (ref TDeclaringType obj) => getter(obj),
+                Setter = (ref TDeclaringType obj, TPropertyType value) => setter(obj, value),
+                IsGetterPublic = true,
+            };
+        }
+
+        private global::PolyType.ITypeShape<T> __CreateValue<T>()
+        {
+            return new global::PolyType.SourceGenModel.SourceGenObjectTypeShape<T> { Provider = this };
+        }
+
+        private global::PolyType.ITypeShape<TEnum> __CreateEnum<TEnum>() where TEnum : struct, global::System.Enum
+        {
+            return new global::PolyType.SourceGenModel.SourceGenEnumTypeShape<TEnum, int>
+            {
+                Provider = this,
+                UnderlyingTypeFactory = () => Int32,
+                Members = global::System.Linq.Enumerable.ToDictionary(global::System.Enum.GetValues<TEnum>(), value => value.ToString(), value => global::System.Convert.ToInt32(value)),
+            };
+        }
+
+        private global::PolyType.ITypeShape<T?> __CreateNullable<T>(global::System.Func<global::PolyType.ITypeShape<T>> element) where T : struct
+        {
+            return new global::PolyType.SourceGenModel.SourceGenOptionalTypeShape<T?, T>
+            {
+                Provider = this,
+                ElementTypeFactory = element,
+                NoneConstructor = static () => null,
+                SomeConstructor = static value => value,
+                Deconstructor = static (T? optional, out T value) => { value = optional.GetValueOrDefault(); return optional.HasValue; },
+            };
+        }
     }
 }

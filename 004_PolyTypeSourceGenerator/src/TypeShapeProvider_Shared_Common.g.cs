@@ -6,10 +6,10 @@ namespace PolyType.SourceGenerator
         {
             var objectShape = new global::PolyType.SourceGenModel.SourceGenObjectTypeShape<global::Shared.Common.Entities.Carrier>()
             {
+                Provider = this,
                 PropertiesFactory = __CreateProperties_Carrier,
                 ConstructorFactory = __CreateConstructor_Carrier,
             };
-            objectShape.Provider = this;
             return objectShape;
         }
     }
