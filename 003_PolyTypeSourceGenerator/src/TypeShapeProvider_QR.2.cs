@@ -3,17 +3,15 @@
 namespace PolyType.SourceGenerator
 {
     /// <summary>
-    /// A generated <see cref="global::PolyType.Abstractions.ITypeShape"/> provider.
+    /// A generated <see cref="global::PolyType.ITypeShape"/> provider.
     /// </summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("PolyType.SourceGenerator.PolyTypeGenerator", "1.2.1+ac6dc95871")]
-    [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute]
     internal sealed partial class TypeShapeProvider_QR :
         global::PolyType.SourceGenModel.SourceGenTypeShapeProvider
     {
         /// <summary>Shared.Common.Entities.ProductionBatch</summary>
-        public global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.ProductionBatch> ProductionBatch { get; }
+        public global::PolyType.ITypeShape<global::Shared.Common.Entities.ProductionBatch> ProductionBatch { get; }
 
-        private global::PolyType.Abstractions.ITypeShape<global::Shared.Common.Entities.ProductionBatch> __Create_ProductionBatch()
+        private global::PolyType.ITypeShape<global::Shared.Common.Entities.ProductionBatch> __Create_ProductionBatch()
         {
             return new global::PolyType.SourceGenModel.SourceGenObjectTypeShape<global::Shared.Common.Entities.ProductionBatch>()
             {

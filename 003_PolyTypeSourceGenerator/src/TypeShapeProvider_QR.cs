@@ -168,6 +168,7 @@ namespace PolyType.SourceGenerator
 
         TypeShapeProvider_QR()
         {
+            ProductionBatch = __Create_ProductionBatch();
         }
 
         private T __Init_Singleton<T>(ref T field, T value) where T : class
@@ -342,8 +343,8 @@ namespace PolyType.SourceGenerator
             {
                 UnderlyingTypeFactory = () => Int32,
                 Members = __CreateMemberDictionary_OperationTypeCode(),
+                Provider = this,
             };
-            shape.Provider = this;
             return shape;
         }
 
@@ -365,5 +366,235 @@ namespace PolyType.SourceGenerator
 
         public global::PolyType.ITypeShape<global::Shared.Common.Entities.EggGraderEquipmentConsumable> EggGraderEquipmentConsumable => 
             __EggGraderEquipmentConsumable ?? __Init_Singleton(ref __EggGraderEquipmentConsumable, __Create_EggGraderEquipmentConsumable());
+
+        public static global::PolyType.SourceGenerator.TypeShapeProvider_QR Default { get; } = new();
+
+        public global::PolyType.ITypeShape<int> Int32 =>
+            __Int32 ?? __Init_Singleton(ref __Int32, __CreateValue<int>());
+
+        global::PolyType.ITypeShape<global::Shared.Common.Entities.EggGraderEquipmentConsumable> __Create_EggGraderEquipmentConsumable() =>
+            __CreateObject<global::Shared.Common.Entities.EggGraderEquipmentConsumable>();
+
+        static global::System.Collections.Generic.IEnumerable<global::PolyType.Abstractions.IPropertyShape> __CreateProperties_ProductionBatch() => [];
+
+        static global::PolyType.Abstractions.IConstructorShape __CreateConstructor_ProductionBatch() =>
+            __CreateDefaultConstructor(Default.ProductionBatch);
+
+        global::PolyType.ITypeShape __GetShape_OperationTypeCode(global::System.Type type) => OperationTypeCode;
+        global::PolyType.ITypeShape __GetShape_EggGraderEquipmentConsumable(global::System.Type type) => EggGraderEquipmentConsumable;
+        global::PolyType.ITypeShape __GetShape_Decimal(global::System.Type type) => __Decimal ?? __Init_Singleton(ref __Decimal, __CreateValue<decimal>());
+        global::PolyType.ITypeShape __GetShape_HandlingUnitIdentifierScheme(global::System.Type type) => __HandlingUnitIdentifierScheme ?? __Init_Singleton(ref __HandlingUnitIdentifierScheme, __CreateEnum<global::Shared.Common.Enums.HandlingUnitIdentifierScheme>());
+        global::PolyType.ITypeShape __GetShape_DocumentTypeDocumentStatusMapping(global::System.Type type) => __DocumentTypeDocumentStatusMapping ?? __Init_Singleton(ref __DocumentTypeDocumentStatusMapping, __CreateObject<global::Shared.Common.Entities.DocumentTypeDocumentStatusMapping>());
+        global::PolyType.ITypeShape __GetShape_HandlingUnit(global::System.Type type) => __HandlingUnit ?? __Init_Singleton(ref __HandlingUnit, __CreateObject<global::Shared.Common.Entities.HandlingUnit>());
+        global::PolyType.ITypeShape __GetShape_Terminal(global::System.Type type) => __Terminal ?? __Init_Singleton(ref __Terminal, __CreateObject<global::Shared.Common.Entities.Terminal>());
+        global::PolyType.ITypeShape __GetShape_ProductionRunSupply(global::System.Type type) => __ProductionRunSupply ?? __Init_Singleton(ref __ProductionRunSupply, __CreateObject<global::Shared.Common.Entities.ProductionRunSupply>());
+        global::PolyType.ITypeShape __GetShape_EggProductionSystem(global::System.Type type) => __EggProductionSystem ?? __Init_Singleton(ref __EggProductionSystem, __CreateObject<global::Shared.Common.Entities.EggProductionSystem>());
+        global::PolyType.ITypeShape __GetShape_TerminalTemplateScreen(global::System.Type type) => __TerminalTemplateScreen ?? __Init_Singleton(ref __TerminalTemplateScreen, __CreateObject<global::Shared.Common.Entities.TerminalTemplateScreen>());
+        global::PolyType.ITypeShape __GetShape_TerminalTemplate(global::System.Type type) => __TerminalTemplate ?? __Init_Singleton(ref __TerminalTemplate, __CreateObject<global::Shared.Common.Entities.TerminalTemplate>());
+        global::PolyType.ITypeShape __GetShape_ProductionBatch(global::System.Type type) => __ProductionBatch ?? __Init_Singleton(ref __ProductionBatch, ProductionBatch);
+        global::PolyType.ITypeShape __GetShape_PackSpecMaterial(global::System.Type type) => __PackSpecMaterial ?? __Init_Singleton(ref __PackSpecMaterial, __CreateObject<global::Shared.Common.Entities.PackSpecMaterial>());
+        global::PolyType.ITypeShape __GetShape_ProductionRunProductBatch(global::System.Type type) => __ProductionRunProductBatch ?? __Init_Singleton(ref __ProductionRunProductBatch, __CreateObject<global::Shared.Common.Entities.ProductionRunProductBatch>());
+        global::PolyType.ITypeShape __GetShape_TerminalPrinter(global::System.Type type) => __TerminalPrinter ?? __Init_Singleton(ref __TerminalPrinter, __CreateObject<global::Shared.Common.Entities.TerminalPrinter>());
+        global::PolyType.ITypeShape __GetShape_Boolean(global::System.Type type) => __Boolean ?? __Init_Singleton(ref __Boolean, __CreateValue<bool>());
+        global::PolyType.ITypeShape __GetShape_StockTrackingType(global::System.Type type) => __StockTrackingType ?? __Init_Singleton(ref __StockTrackingType, __CreateObject<global::Shared.Common.Entities.StockTrackingType>());
+        global::PolyType.ITypeShape __GetShape_OperationType(global::System.Type type) => __OperationType ?? __Init_Singleton(ref __OperationType, __CreateObject<global::Shared.Common.ValueObjects.OperationType>());
+        global::PolyType.ITypeShape __GetShape_UomType(global::System.Type type) => __UomType ?? __Init_Singleton(ref __UomType, __CreateEnum<global::Data.Entities.Enums.UomType>());
+        global::PolyType.ITypeShape __GetShape_HandlingUnitProduct(global::System.Type type) => __HandlingUnitProduct ?? __Init_Singleton(ref __HandlingUnitProduct, __CreateObject<global::Shared.Common.Entities.HandlingUnitProduct>());
+        global::PolyType.ITypeShape __GetShape_DocumentLine(global::System.Type type) => __DocumentLine ?? __Init_Singleton(ref __DocumentLine, __CreateObject<global::Shared.Common.Entities.DocumentLine>());
+        global::PolyType.ITypeShape __GetShape_DateTime(global::System.Type type) => __DateTime ?? __Init_Singleton(ref __DateTime, __CreateValue<global::System.DateTime>());
+        global::PolyType.ITypeShape __GetShape_CustomerAddressTypeCode(global::System.Type type) => __CustomerAddressTypeCode ?? __Init_Singleton(ref __CustomerAddressTypeCode, __CreateEnum<global::Shared.Common.Enums.CustomerAddressTypeCode>());
+        global::PolyType.ITypeShape __GetShape_Customer(global::System.Type type) => __Customer ?? __Init_Singleton(ref __Customer, __CreateObject<global::Shared.Common.Entities.Customer>());
+        global::PolyType.ITypeShape __GetShape_EggGraderProductMapping(global::System.Type type) => __EggGraderProductMapping ?? __Init_Singleton(ref __EggGraderProductMapping, __CreateObject<global::Shared.Common.Entities.EggGraderProductMapping>());
+        global::PolyType.ITypeShape __GetShape_LotType(global::System.Type type) => __LotType ?? __Init_Singleton(ref __LotType, __CreateObject<global::Shared.Common.Entities.LotType>());
+        global::PolyType.ITypeShape __GetShape_PackSpecWarehouse(global::System.Type type) => __PackSpecWarehouse ?? __Init_Singleton(ref __PackSpecWarehouse, __CreateObject<global::Shared.Common.Entities.PackSpecWarehouse>());
+        global::PolyType.ITypeShape __GetShape_Document(global::System.Type type) => __Document ?? __Init_Singleton(ref __Document, __CreateObject<global::Shared.Common.Entities.Document>());
+        global::PolyType.ITypeShape __GetShape_EggDefect(global::System.Type type) => __EggDefect ?? __Init_Singleton(ref __EggDefect, __CreateObject<global::Shared.Common.Entities.EggDefect>());
+        global::PolyType.ITypeShape __GetShape_PropertyRequirement(global::System.Type type) => __PropertyRequirement ?? __Init_Singleton(ref __PropertyRequirement, __CreateEnum<global::Shared.Common.Enums.PropertyRequirement>());
+        global::PolyType.ITypeShape __GetShape_DocumentLineAllocation(global::System.Type type) => __DocumentLineAllocation ?? __Init_Singleton(ref __DocumentLineAllocation, __CreateObject<global::Shared.Common.Entities.DocumentLineAllocation>());
+        global::PolyType.ITypeShape __GetShape_SupplierLayingHouse(global::System.Type type) => __SupplierLayingHouse ?? __Init_Singleton(ref __SupplierLayingHouse, __CreateObject<global::Shared.Common.Entities.SupplierLayingHouse>());
+        global::PolyType.ITypeShape __GetShape_PackSpecProduct(global::System.Type type) => __PackSpecProduct ?? __Init_Singleton(ref __PackSpecProduct, __CreateObject<global::Shared.Common.Entities.PackSpecProduct>());
+        global::PolyType.ITypeShape __GetShape_Product(global::System.Type type) => __Product ?? __Init_Singleton(ref __Product, __CreateObject<global::Shared.Common.Entities.Product>());
+        global::PolyType.ITypeShape __GetShape_TradeLot(global::System.Type type) => __TradeLot ?? __Init_Singleton(ref __TradeLot, __CreateObject<global::Shared.Common.Entities.TradeLot>());
+        global::PolyType.ITypeShape __GetShape_ProductionRun(global::System.Type type) => __ProductionRun ?? __Init_Singleton(ref __ProductionRun, __CreateObject<global::Shared.Common.Entities.ProductionRun>());
+        global::PolyType.ITypeShape __GetShape_Driver(global::System.Type type) => __Driver ?? __Init_Singleton(ref __Driver, __CreateObject<global::Shared.Common.Entities.Driver>());
+        global::PolyType.ITypeShape __GetShape_LocationType(global::System.Type type) => __LocationType ?? __Init_Singleton(ref __LocationType, __CreateObject<global::Shared.Common.Entities.LocationType>());
+        global::PolyType.ITypeShape __GetShape_DocumentStatusChange(global::System.Type type) => __DocumentStatusChange ?? __Init_Singleton(ref __DocumentStatusChange, __CreateObject<global::Shared.Common.Entities.DocumentStatusChange>());
+        global::PolyType.ITypeShape __GetShape_DocumentProductionBatch(global::System.Type type) => __DocumentProductionBatch ?? __Init_Singleton(ref __DocumentProductionBatch, __CreateObject<global::Shared.Common.Entities.DocumentProductionBatch>());
+        global::PolyType.ITypeShape __GetShape_ProductType(global::System.Type type) => __ProductType ?? __Init_Singleton(ref __ProductType, __CreateObject<global::Shared.Common.Entities.ProductType>());
+        global::PolyType.ITypeShape __GetShape_User(global::System.Type type) => __User ?? __Init_Singleton(ref __User, __CreateObject<global::Shared.Common.Entities.User>());
+        global::PolyType.ITypeShape __GetShape_UOMCategory(global::System.Type type) => __UOMCategory ?? __Init_Singleton(ref __UOMCategory, __CreateObject<global::Shared.Common.Entities.UOMCategory>());
+        global::PolyType.ITypeShape __GetShape_ProductionRunBox(global::System.Type type) => __ProductionRunBox ?? __Init_Singleton(ref __ProductionRunBox, __CreateObject<global::Shared.Common.Entities.ProductionRunBox>());
+        global::PolyType.ITypeShape __GetShape_EggSize(global::System.Type type) => __EggSize ?? __Init_Singleton(ref __EggSize, __CreateObject<global::Shared.Common.Entities.EggSize>());
+        global::PolyType.ITypeShape __GetShape_ProductUom(global::System.Type type) => __ProductUom ?? __Init_Singleton(ref __ProductUom, __CreateObject<global::Shared.Common.Entities.ProductUom>());
+        global::PolyType.ITypeShape __GetShape_ProductEggSizeMapping(global::System.Type type) => __ProductEggSizeMapping ?? __Init_Singleton(ref __ProductEggSizeMapping, __CreateObject<global::Shared.Common.Entities.ProductEggSizeMapping>());
+        global::PolyType.ITypeShape __GetShape_PackSpecOperationType(global::System.Type type) => __PackSpecOperationType ?? __Init_Singleton(ref __PackSpecOperationType, __CreateObject<global::Shared.Common.Entities.PackSpecOperationType>());
+        global::PolyType.ITypeShape __GetShape_ProductHandlingUnitTypeMapping(global::System.Type type) => __ProductHandlingUnitTypeMapping ?? __Init_Singleton(ref __ProductHandlingUnitTypeMapping, __CreateObject<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>());
+        global::PolyType.ITypeShape __GetShape_UOM(global::System.Type type) => __UOM ?? __Init_Singleton(ref __UOM, __CreateObject<global::Shared.Common.Entities.UOM>());
+        global::PolyType.ITypeShape __GetShape_EggGraderProduct(global::System.Type type) => __EggGraderProduct ?? __Init_Singleton(ref __EggGraderProduct, __CreateObject<global::Shared.Common.Entities.EggGraderProduct>());
+        global::PolyType.ITypeShape __GetShape_Employee(global::System.Type type) => __Employee ?? __Init_Singleton(ref __Employee, __CreateObject<global::Shared.Common.Entities.Employee>());
+        global::PolyType.ITypeShape __GetShape_EggGraderType(global::System.Type type) => __EggGraderType ?? __Init_Singleton(ref __EggGraderType, __CreateObject<global::Shared.Common.Entities.EggGraderType>());
+        global::PolyType.ITypeShape __GetShape_ProductionRunSupplyBatch(global::System.Type type) => __ProductionRunSupplyBatch ?? __Init_Singleton(ref __ProductionRunSupplyBatch, __CreateObject<global::Shared.Common.Entities.ProductionRunSupplyBatch>());
+        global::PolyType.ITypeShape __GetShape_PackSpec(global::System.Type type) => __PackSpec ?? __Init_Singleton(ref __PackSpec, __CreateObject<global::Shared.Common.Entities.PackSpec>());
+        global::PolyType.ITypeShape __GetShape_Vehicle(global::System.Type type) => __Vehicle ?? __Init_Singleton(ref __Vehicle, __CreateObject<global::Shared.Common.Entities.Vehicle>());
+        global::PolyType.ITypeShape __GetShape_PackSpecLevel(global::System.Type type) => __PackSpecLevel ?? __Init_Singleton(ref __PackSpecLevel, __CreateObject<global::Shared.Common.Entities.PackSpecLevel>());
+        global::PolyType.ITypeShape __GetShape_SupplierProductType(global::System.Type type) => __SupplierProductType ?? __Init_Singleton(ref __SupplierProductType, __CreateObject<global::Shared.Common.Entities.SupplierProductType>());
+        global::PolyType.ITypeShape __GetShape_Carrier(global::System.Type type) => __Carrier ?? __Init_Singleton(ref __Carrier, __CreateObject<global::Shared.Common.Entities.Carrier>());
+        global::PolyType.ITypeShape __GetShape_EggProducerTypeCode(global::System.Type type) => __EggProducerTypeCode ?? __Init_Singleton(ref __EggProducerTypeCode, __CreateEnum<global::Shared.Common.Enums.EggProducerTypeCode>());
+        global::PolyType.ITypeShape __GetShape_CarrierTypeCode(global::System.Type type) => __CarrierTypeCode ?? __Init_Singleton(ref __CarrierTypeCode, __CreateEnum<global::Shared.Common.Enums.CarrierTypeCode>());
+        global::PolyType.ITypeShape __GetShape_DocumentStatus(global::System.Type type) => __DocumentStatus ?? __Init_Singleton(ref __DocumentStatus, __CreateObject<global::Shared.Common.Entities.DocumentStatus>());
+        global::PolyType.ITypeShape __GetShape_BOM(global::System.Type type) => __BOM ?? __Init_Singleton(ref __BOM, __CreateObject<global::Shared.Common.Entities.BOM>());
+        global::PolyType.ITypeShape __GetShape_Location(global::System.Type type) => __Location ?? __Init_Singleton(ref __Location, __CreateObject<global::Shared.Common.Entities.Location>());
+        global::PolyType.ITypeShape __GetShape_ProductionRunStatus(global::System.Type type) => __ProductionRunStatus ?? __Init_Singleton(ref __ProductionRunStatus, __CreateObject<global::Shared.Common.Entities.ProductionRunStatus>());
+        global::PolyType.ITypeShape __GetShape_Guid(global::System.Type type) => __Guid ?? __Init_Singleton(ref __Guid, __CreateValue<global::System.Guid>());
+        global::PolyType.ITypeShape __GetShape_EggGraderLayingHouse(global::System.Type type) => __EggGraderLayingHouse ?? __Init_Singleton(ref __EggGraderLayingHouse, __CreateObject<global::Shared.Common.Entities.EggGraderLayingHouse>());
+        global::PolyType.ITypeShape __GetShape_Supplier(global::System.Type type) => __Supplier ?? __Init_Singleton(ref __Supplier, __CreateObject<global::Shared.Common.Entities.Supplier>());
+        global::PolyType.ITypeShape __GetShape_DocumentLineType(global::System.Type type) => __DocumentLineType ?? __Init_Singleton(ref __DocumentLineType, __CreateEnum<global::Shared.Common.Enums.DocumentLineType>());
+        global::PolyType.ITypeShape __GetShape_BOMLine(global::System.Type type) => __BOMLine ?? __Init_Singleton(ref __BOMLine, __CreateObject<global::Shared.Common.Entities.BOMLine>());
+        global::PolyType.ITypeShape __GetShape_ProductPackaging(global::System.Type type) => __ProductPackaging ?? __Init_Singleton(ref __ProductPackaging, __CreateObject<global::Shared.Common.Entities.ProductPackaging>());
+        global::PolyType.ITypeShape __GetShape_CustomerAddress(global::System.Type type) => __CustomerAddress ?? __Init_Singleton(ref __CustomerAddress, __CreateObject<global::Shared.Common.Entities.CustomerAddress>());
+        global::PolyType.ITypeShape __GetShape_Int32(global::System.Type type) => Int32;
+        global::PolyType.ITypeShape __GetShape_InfeedTypeCode(global::System.Type type) => __InfeedTypeCode ?? __Init_Singleton(ref __InfeedTypeCode, __CreateEnum<global::Shared.Common.Enums.InfeedTypeCode>());
+        global::PolyType.ITypeShape __GetShape_Lot(global::System.Type type) => __Lot ?? __Init_Singleton(ref __Lot, __CreateObject<global::Shared.Common.Entities.Lot>());
+        global::PolyType.ITypeShape __GetShape_ProductSupplier(global::System.Type type) => __ProductSupplier ?? __Init_Singleton(ref __ProductSupplier, __CreateObject<global::Shared.Common.Entities.ProductSupplier>());
+        global::PolyType.ITypeShape __GetShape_EggGraderEquipment(global::System.Type type) => __EggGraderEquipment ?? __Init_Singleton(ref __EggGraderEquipment, __CreateObject<global::Shared.Common.Entities.EggGraderEquipment>());
+        global::PolyType.ITypeShape __GetShape_String(global::System.Type type) => __String ?? __Init_Singleton(ref __String, __CreateValue<string>());
+        global::PolyType.ITypeShape __GetShape_Double(global::System.Type type) => __Double ?? __Init_Singleton(ref __Double, __CreateValue<double>());
+        global::PolyType.ITypeShape __GetShape_PackSpecMaterialType(global::System.Type type) => __PackSpecMaterialType ?? __Init_Singleton(ref __PackSpecMaterialType, __CreateEnum<global::Shared.Common.Enums.PackSpecMaterialType>());
+        global::PolyType.ITypeShape __GetShape_PackagingMaterialAllocation(global::System.Type type) => __PackagingMaterialAllocation ?? __Init_Singleton(ref __PackagingMaterialAllocation, __CreateObject<global::Shared.Common.Entities.PackagingMaterialAllocation>());
+        global::PolyType.ITypeShape __GetShape_TerminalScreen(global::System.Type type) => __TerminalScreen ?? __Init_Singleton(ref __TerminalScreen, __CreateObject<global::Shared.Common.Entities.TerminalScreen>());
+        global::PolyType.ITypeShape __GetShape_StockMovementType(global::System.Type type) => __StockMovementType ?? __Init_Singleton(ref __StockMovementType, __CreateEnum<global::Data.Entities.Enums.StockMovementType>());
+        global::PolyType.ITypeShape __GetShape_UInt64(global::System.Type type) => __UInt64 ?? __Init_Singleton(ref __UInt64, __CreateValue<ulong>());
+        global::PolyType.ITypeShape __GetShape_ProductionRunSupplyStatus(global::System.Type type) => __ProductionRunSupplyStatus ?? __Init_Singleton(ref __ProductionRunSupplyStatus, __CreateObject<global::Shared.Common.Entities.ProductionRunSupplyStatus>());
+        global::PolyType.ITypeShape __GetShape_Int64(global::System.Type type) => __Int64 ?? __Init_Singleton(ref __Int64, __CreateValue<long>());
+        global::PolyType.ITypeShape __GetShape_EggGrade(global::System.Type type) => __EggGrade ?? __Init_Singleton(ref __EggGrade, __CreateObject<global::Shared.Common.Entities.EggGrade>());
+        global::PolyType.ITypeShape __GetShape_Country(global::System.Type type) => __Country ?? __Init_Singleton(ref __Country, __CreateObject<global::Shared.Common.Entities.Country>());
+        global::PolyType.ITypeShape __GetShape_TerminalType(global::System.Type type) => __TerminalType ?? __Init_Singleton(ref __TerminalType, __CreateObject<global::Shared.Common.Entities.TerminalType>());
+        global::PolyType.ITypeShape __GetShape_EggGrader(global::System.Type type) => __EggGrader ?? __Init_Singleton(ref __EggGrader, __CreateObject<global::Shared.Common.Entities.EggGrader>());
+        global::PolyType.ITypeShape __GetShape_EggProducerType(global::System.Type type) => __EggProducerType ?? __Init_Singleton(ref __EggProducerType, __CreateObject<global::Shared.Common.ValueObjects.EggProducerType>());
+        global::PolyType.ITypeShape __GetShape_DocumentType(global::System.Type type) => __DocumentType ?? __Init_Singleton(ref __DocumentType, __CreateObject<global::Shared.Common.Entities.DocumentType>());
+        global::PolyType.ITypeShape __GetShape_TerminalDocumentTemplateRule(global::System.Type type) => __TerminalDocumentTemplateRule ?? __Init_Singleton(ref __TerminalDocumentTemplateRule, __CreateObject<global::Shared.Common.Entities.TerminalDocumentTemplateRule>());
+        global::PolyType.ITypeShape __GetShape_HandlingUnitType(global::System.Type type) => __HandlingUnitType ?? __Init_Singleton(ref __HandlingUnitType, __CreateObject<global::Shared.Common.Entities.HandlingUnitType>());
+        global::PolyType.ITypeShape __GetShape_CarrierType(global::System.Type type) => __CarrierType ?? __Init_Singleton(ref __CarrierType, __CreateObject<global::Shared.Common.ValueObjects.CarrierType>());
+        global::PolyType.ITypeShape __GetShape_ProductionState(global::System.Type type) => __ProductionState ?? __Init_Singleton(ref __ProductionState, __CreateObject<global::Shared.Common.Entities.ProductionState>());
+        global::PolyType.ITypeShape __GetShape_Series(global::System.Type type) => __Series ?? __Init_Singleton(ref __Series, __CreateObject<global::Shared.Common.Entities.Series>());
+        global::PolyType.ITypeShape __GetShape_ProductPackagingLine(global::System.Type type) => __ProductPackagingLine ?? __Init_Singleton(ref __ProductPackagingLine, __CreateObject<global::Shared.Common.Entities.ProductPackagingLine>());
+        global::PolyType.ITypeShape __GetShape_ProductionRunProduct(global::System.Type type) => __ProductionRunProduct ?? __Init_Singleton(ref __ProductionRunProduct, __CreateObject<global::Shared.Common.Entities.ProductionRunProduct>());
+        global::PolyType.ITypeShape __GetShape_Nullable_Decimal(global::System.Type type) => __Nullable_Decimal ?? __Init_Singleton(ref __Nullable_Decimal, __CreateNullable<decimal>());
+        global::PolyType.ITypeShape __GetShape_Nullable_DateTime(global::System.Type type) => __Nullable_DateTime ?? __Init_Singleton(ref __Nullable_DateTime, __CreateNullable<global::System.DateTime>());
+        global::PolyType.ITypeShape __GetShape_Nullable_EggProducerTypeCode(global::System.Type type) => __Nullable_EggProducerTypeCode ?? __Init_Singleton(ref __Nullable_EggProducerTypeCode, __CreateNullable<global::Shared.Common.Enums.EggProducerTypeCode>());
+        global::PolyType.ITypeShape __GetShape_Nullable_Guid(global::System.Type type) => __Nullable_Guid ?? __Init_Singleton(ref __Nullable_Guid, __CreateNullable<global::System.Guid>());
+        global::PolyType.ITypeShape __GetShape_List_EggGraderEquipmentConsumable(global::System.Type type) => __List_EggGraderEquipmentConsumable ?? __Init_Singleton(ref __List_EggGraderEquipmentConsumable, __CreateList<global::Shared.Common.Entities.EggGraderEquipmentConsumable>());
+        global::PolyType.ITypeShape __GetShape_Nullable_Int32(global::System.Type type) => __Nullable_Int32 ?? __Init_Singleton(ref __Nullable_Int32, __CreateNullable<int>());
+        global::PolyType.ITypeShape __GetShape_Nullable_InfeedTypeCode(global::System.Type type) => __Nullable_InfeedTypeCode ?? __Init_Singleton(ref __Nullable_InfeedTypeCode, __CreateNullable<global::Shared.Common.Enums.InfeedTypeCode>());
+        global::PolyType.ITypeShape __GetShape_List_DocumentTypeDocumentStatusMapping(global::System.Type type) => __List_DocumentTypeDocumentStatusMapping ?? __Init_Singleton(ref __List_DocumentTypeDocumentStatusMapping, __CreateList<global::Shared.Common.Entities.DocumentTypeDocumentStatusMapping>());
+        global::PolyType.ITypeShape __GetShape_List_Terminal(global::System.Type type) => __List_Terminal ?? __Init_Singleton(ref __List_Terminal, __CreateList<global::Shared.Common.Entities.Terminal>());
+        global::PolyType.ITypeShape __GetShape_List_ProductionRunSupply(global::System.Type type) => __List_ProductionRunSupply ?? __Init_Singleton(ref __List_ProductionRunSupply, __CreateList<global::Shared.Common.Entities.ProductionRunSupply>());
+        global::PolyType.ITypeShape __GetShape_List_TerminalTemplateScreen(global::System.Type type) => __List_TerminalTemplateScreen ?? __Init_Singleton(ref __List_TerminalTemplateScreen, __CreateList<global::Shared.Common.Entities.TerminalTemplateScreen>());
+        global::PolyType.ITypeShape __GetShape_List_ProductionBatch(global::System.Type type) => __List_ProductionBatch ?? __Init_Singleton(ref __List_ProductionBatch, __CreateList<global::Shared.Common.Entities.ProductionBatch>());
+        global::PolyType.ITypeShape __GetShape_Nullable_StockMovementType(global::System.Type type) => __Nullable_StockMovementType ?? __Init_Singleton(ref __Nullable_StockMovementType, __CreateNullable<global::Data.Entities.Enums.StockMovementType>());
+        global::PolyType.ITypeShape __GetShape_List_PackSpecMaterial(global::System.Type type) => __List_PackSpecMaterial ?? __Init_Singleton(ref __List_PackSpecMaterial, __CreateList<global::Shared.Common.Entities.PackSpecMaterial>());
+        global::PolyType.ITypeShape __GetShape_List_ProductionRunProductBatch(global::System.Type type) => __List_ProductionRunProductBatch ?? __Init_Singleton(ref __List_ProductionRunProductBatch, __CreateList<global::Shared.Common.Entities.ProductionRunProductBatch>());
+        global::PolyType.ITypeShape __GetShape_Nullable_Int64(global::System.Type type) => __Nullable_Int64 ?? __Init_Singleton(ref __Nullable_Int64, __CreateNullable<long>());
+        global::PolyType.ITypeShape __GetShape_List_TerminalPrinter(global::System.Type type) => __List_TerminalPrinter ?? __Init_Singleton(ref __List_TerminalPrinter, __CreateList<global::Shared.Common.Entities.TerminalPrinter>());
+        global::PolyType.ITypeShape __GetShape_List_HandlingUnitProduct(global::System.Type type) => __List_HandlingUnitProduct ?? __Init_Singleton(ref __List_HandlingUnitProduct, __CreateList<global::Shared.Common.Entities.HandlingUnitProduct>());
+        global::PolyType.ITypeShape __GetShape_List_DocumentLine(global::System.Type type) => __List_DocumentLine ?? __Init_Singleton(ref __List_DocumentLine, __CreateList<global::Shared.Common.Entities.DocumentLine>());
+        global::PolyType.ITypeShape __GetShape_List_EggGraderProductMapping(global::System.Type type) => __List_EggGraderProductMapping ?? __Init_Singleton(ref __List_EggGraderProductMapping, __CreateList<global::Shared.Common.Entities.EggGraderProductMapping>());
+        global::PolyType.ITypeShape __GetShape_List_PackSpecWarehouse(global::System.Type type) => __List_PackSpecWarehouse ?? __Init_Singleton(ref __List_PackSpecWarehouse, __CreateList<global::Shared.Common.Entities.PackSpecWarehouse>());
+        global::PolyType.ITypeShape __GetShape_List_Document(global::System.Type type) => __List_Document ?? __Init_Singleton(ref __List_Document, __CreateList<global::Shared.Common.Entities.Document>());
+        global::PolyType.ITypeShape __GetShape_List_DocumentLineAllocation(global::System.Type type) => __List_DocumentLineAllocation ?? __Init_Singleton(ref __List_DocumentLineAllocation, __CreateList<global::Shared.Common.Entities.DocumentLineAllocation>());
+        global::PolyType.ITypeShape __GetShape_List_SupplierLayingHouse(global::System.Type type) => __List_SupplierLayingHouse ?? __Init_Singleton(ref __List_SupplierLayingHouse, __CreateList<global::Shared.Common.Entities.SupplierLayingHouse>());
+        global::PolyType.ITypeShape __GetShape_List_PackSpecProduct(global::System.Type type) => __List_PackSpecProduct ?? __Init_Singleton(ref __List_PackSpecProduct, __CreateList<global::Shared.Common.Entities.PackSpecProduct>());
+        global::PolyType.ITypeShape __GetShape_List_Product(global::System.Type type) => __List_Product ?? __Init_Singleton(ref __List_Product, __CreateList<global::Shared.Common.Entities.Product>());
+        global::PolyType.ITypeShape __GetShape_List_DocumentStatusChange(global::System.Type type) => __List_DocumentStatusChange ?? __Init_Singleton(ref __List_DocumentStatusChange, __CreateList<global::Shared.Common.Entities.DocumentStatusChange>());
+        global::PolyType.ITypeShape __GetShape_List_DocumentProductionBatch(global::System.Type type) => __List_DocumentProductionBatch ?? __Init_Singleton(ref __List_DocumentProductionBatch, __CreateList<global::Shared.Common.Entities.DocumentProductionBatch>());
+        global::PolyType.ITypeShape __GetShape_List_ProductionRunBox(global::System.Type type) => __List_ProductionRunBox ?? __Init_Singleton(ref __List_ProductionRunBox, __CreateList<global::Shared.Common.Entities.ProductionRunBox>());
+        global::PolyType.ITypeShape __GetShape_List_ProductUom(global::System.Type type) => __List_ProductUom ?? __Init_Singleton(ref __List_ProductUom, __CreateList<global::Shared.Common.Entities.ProductUom>());
+        global::PolyType.ITypeShape __GetShape_List_ProductEggSizeMapping(global::System.Type type) => __List_ProductEggSizeMapping ?? __Init_Singleton(ref __List_ProductEggSizeMapping, __CreateList<global::Shared.Common.Entities.ProductEggSizeMapping>());
+        global::PolyType.ITypeShape __GetShape_List_PackSpecOperationType(global::System.Type type) => __List_PackSpecOperationType ?? __Init_Singleton(ref __List_PackSpecOperationType, __CreateList<global::Shared.Common.Entities.PackSpecOperationType>());
+        global::PolyType.ITypeShape __GetShape_List_ProductHandlingUnitTypeMapping(global::System.Type type) => __List_ProductHandlingUnitTypeMapping ?? __Init_Singleton(ref __List_ProductHandlingUnitTypeMapping, __CreateList<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>());
+        global::PolyType.ITypeShape __GetShape_List_UOM(global::System.Type type) => __List_UOM ?? __Init_Singleton(ref __List_UOM, __CreateList<global::Shared.Common.Entities.UOM>());
+        global::PolyType.ITypeShape __GetShape_List_EggGraderProduct(global::System.Type type) => __List_EggGraderProduct ?? __Init_Singleton(ref __List_EggGraderProduct, __CreateList<global::Shared.Common.Entities.EggGraderProduct>());
+        global::PolyType.ITypeShape __GetShape_List_ProductionRunSupplyBatch(global::System.Type type) => __List_ProductionRunSupplyBatch ?? __Init_Singleton(ref __List_ProductionRunSupplyBatch, __CreateList<global::Shared.Common.Entities.ProductionRunSupplyBatch>());
+        global::PolyType.ITypeShape __GetShape_List_PackSpecLevel(global::System.Type type) => __List_PackSpecLevel ?? __Init_Singleton(ref __List_PackSpecLevel, __CreateList<global::Shared.Common.Entities.PackSpecLevel>());
+        global::PolyType.ITypeShape __GetShape_List_SupplierProductType(global::System.Type type) => __List_SupplierProductType ?? __Init_Singleton(ref __List_SupplierProductType, __CreateList<global::Shared.Common.Entities.SupplierProductType>());
+        global::PolyType.ITypeShape __GetShape_List_BOM(global::System.Type type) => __List_BOM ?? __Init_Singleton(ref __List_BOM, __CreateList<global::Shared.Common.Entities.BOM>());
+        global::PolyType.ITypeShape __GetShape_List_Location(global::System.Type type) => __List_Location ?? __Init_Singleton(ref __List_Location, __CreateList<global::Shared.Common.Entities.Location>());
+        global::PolyType.ITypeShape __GetShape_List_EggGraderLayingHouse(global::System.Type type) => __List_EggGraderLayingHouse ?? __Init_Singleton(ref __List_EggGraderLayingHouse, __CreateList<global::Shared.Common.Entities.EggGraderLayingHouse>());
+        global::PolyType.ITypeShape __GetShape_List_BOMLine(global::System.Type type) => __List_BOMLine ?? __Init_Singleton(ref __List_BOMLine, __CreateList<global::Shared.Common.Entities.BOMLine>());
+        global::PolyType.ITypeShape __GetShape_List_ProductPackaging(global::System.Type type) => __List_ProductPackaging ?? __Init_Singleton(ref __List_ProductPackaging, __CreateList<global::Shared.Common.Entities.ProductPackaging>());
+        global::PolyType.ITypeShape __GetShape_List_CustomerAddress(global::System.Type type) => __List_CustomerAddress ?? __Init_Singleton(ref __List_CustomerAddress, __CreateList<global::Shared.Common.Entities.CustomerAddress>());
+        global::PolyType.ITypeShape __GetShape_List_ProductSupplier(global::System.Type type) => __List_ProductSupplier ?? __Init_Singleton(ref __List_ProductSupplier, __CreateList<global::Shared.Common.Entities.ProductSupplier>());
+        global::PolyType.ITypeShape __GetShape_List_EggGraderEquipment(global::System.Type type) => __List_EggGraderEquipment ?? __Init_Singleton(ref __List_EggGraderEquipment, __CreateList<global::Shared.Common.Entities.EggGraderEquipment>());
+        global::PolyType.ITypeShape __GetShape_List_PackagingMaterialAllocation(global::System.Type type) => __List_PackagingMaterialAllocation ?? __Init_Singleton(ref __List_PackagingMaterialAllocation, __CreateList<global::Shared.Common.Entities.PackagingMaterialAllocation>());
+        global::PolyType.ITypeShape __GetShape_List_TerminalDocumentTemplateRule(global::System.Type type) => __List_TerminalDocumentTemplateRule ?? __Init_Singleton(ref __List_TerminalDocumentTemplateRule, __CreateList<global::Shared.Common.Entities.TerminalDocumentTemplateRule>());
+        global::PolyType.ITypeShape __GetShape_List_ProductPackagingLine(global::System.Type type) => __List_ProductPackagingLine ?? __Init_Singleton(ref __List_ProductPackagingLine, __CreateList<global::Shared.Common.Entities.ProductPackagingLine>());
+        global::PolyType.ITypeShape __GetShape_List_ProductionRunProduct(global::System.Type type) => __List_ProductionRunProduct ?? __Init_Singleton(ref __List_ProductionRunProduct, __CreateList<global::Shared.Common.Entities.ProductionRunProduct>());
+
+        global::PolyType.ITypeShape<T> __ShapeOf<T>() => (global::PolyType.ITypeShape<T>)GetTypeShape(typeof(T));
+
+        /// <summary>A plain object shape, for the values that have no members of their own here.</summary>
+        global::PolyType.ITypeShape<T> __CreateValue<T>()
+        {
+            return new global::PolyType.SourceGenModel.SourceGenObjectTypeShape<T> { Provider = this };
+        }
+
+        /// <summary>An object shape that creates <typeparamref name="T"/> through its public parameterless constructor.</summary>
+        global::PolyType.ITypeShape<T> __CreateObject<T>() where T : new()
+        {
+            global::PolyType.SourceGenModel.SourceGenObjectTypeShape<T> shape = null;
+            return shape = new global::PolyType.SourceGenModel.SourceGenObjectTypeShape<T>
+            {
+                Provider = this,
+                PropertiesFactory = static () => [],
+                ConstructorFactory = () => __CreateDefaultConstructor(shape),
+            };
+        }
+
+        static global::PolyType.Abstractions.IConstructorShape __CreateDefaultConstructor<T>(global::PolyType.ITypeShape<T> declaringType) where T : new()
+        {
+            return new global::PolyType.SourceGenModel.SourceGenConstructorShape<T, global::PolyType.SourceGenModel.EmptyArgumentState>
+            {
+                DeclaringType = (global::PolyType.Abstractions.IObjectTypeShape<T>)declaringType,
+                DefaultConstructor = static () => new T(),
+                IsPublic = true,
+            };
+        }
+
+        global::PolyType.ITypeShape<TEnum> __CreateEnum<TEnum>() where TEnum : struct, global::System.Enum
+        {
+            return new global::PolyType.SourceGenModel.SourceGenEnumTypeShape<TEnum, int>
+            {
+                Provider = this,
+                UnderlyingTypeFactory = () => Int32,
+                Members = global::System.Linq.Enumerable.ToDictionary(global::System.Enum.GetValues<TEnum>(), value => value.ToString(), value => global::System.Convert.ToInt32(value)),
+            };
+        }
+
+        global::PolyType.ITypeShape<T?> __CreateNullable<T>() where T : struct
+        {
+            return new global::PolyType.SourceGenModel.SourceGenOptionalTypeShape<T?, T>
+            {
+                Provider = this,
+                ElementTypeFactory = __ShapeOf<T>,
+                NoneConstructor = static () => null,
+                SomeConstructor = static value => value,
+                Deconstructor = static (T? optional, out T value) => { value = optional.GetValueOrDefault(); return optional.HasValue; },
+            };
+        }
+
+        global::PolyType.ITypeShape<global::System.Collections.Generic.List<T>> __CreateList<T>()
+        {
+            return new global::PolyType.SourceGenModel.SourceGenEnumerableTypeShape<global::System.Collections.Generic.List<T>, T>
+            {
+                Provider = this,
+                ElementTypeFactory = __ShapeOf<T>,
+                Rank = 1,
+                GetEnumerable = static list => list,
+                SupportedComparer = global::PolyType.Abstractions.CollectionComparerOptions.None,
+                ConstructionStrategy = global::PolyType.Abstractions.CollectionConstructionStrategy.Mutable,
+                DefaultConstructor = static (in global::PolyType.Abstractions.CollectionConstructionOptions<T> options) => new global::System.Collections.Generic.List<T>(),
+                Appender = static (ref global::System.Collections.Generic.List<T> list, T value) => { list.Add(value); return true; },
+            };
+        }
     }
 }
