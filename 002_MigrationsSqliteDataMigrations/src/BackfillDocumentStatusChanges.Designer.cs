@@ -8,6 +8,8 @@ using Shared.Data.DbContexts;
 
 namespace Migrations.Sqlite.Data.Migrations
 {
+    [DbContext(typeof(AppDbContext))]
+    [Migration("20250801110920_BackfillDocumentStatusChanges")]
     public partial class BackfillDocumentStatusChanges : Migration
     {
     }
