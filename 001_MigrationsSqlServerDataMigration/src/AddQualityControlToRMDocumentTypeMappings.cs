@@ -1,7 +1,9 @@
+using Data.Context.Extensions;
 using Microsoft.EntityFrameworkCore.Migrations;
 using Shared.Data.DbContexts;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
+using SqlKata;
 
 namespace Migrations.SqlServer.Data.Migrations
 {
@@ -14,6 +16,24 @@ namespace Migrations.SqlServer.Data.Migrations
         /// stay available.
         /// </summary>
         public AddQualityControlToRMDocumentTypeMappings()
+        {
+        }
+
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            // The raw-material document type gets the quality-control status among its statuses.
+            migrationBuilder.Insert(new Query("dbo.DocumentTypeDocumentStatusMapping").AsInsert(
+                new[] { "DocumentTypeId", "DocumentStatusId" },
+                new Query("dbo.DocumentType AS type")
+                    .CrossJoin("dbo.DocumentStatus AS status")
+                    .Select("type.Id", "status.Id")
+                    .Where("type.Code", "RM")
+                    .Where("status.Code", "QC")));
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
         {
         }
     }

@@ -8,6 +8,8 @@ using Shared.Data.DbContexts;
 
 namespace Migrations.SqlServer.Data.Migrations
 {
+    [DbContext(typeof(AppDbContext))]
+    [Migration("20251120090000_FixEggGradeCodeSeeds")]
     public partial class FixEggGradeCodeSeeds : Migration
     {
     }

@@ -8,6 +8,8 @@ using Shared.Data.DbContexts;
 
 namespace Migrations.SqlServer.Data.Migrations
 {
+    [DbContext(typeof(AppDbContext))]
+    [Migration("20250521115000_InsertQualityControlIntoDocumentStatusTable")]
     public partial class InsertQualityControlIntoDocumentStatusTable : Migration
 	{
         #region Constructors

@@ -34,7 +34,7 @@ public static class MigrationBuilderExtensions
     {
         var compiled = CompilerFor(migrationBuilder.ActiveProvider).Compile(query);
         var typeMappings = CurrentContext.GetService<IRelationalTypeMappingSource>();
-        return migrationBuilder.Sql(Helper.ReplaceAll(compiled.RawSql, "?", index => Literal(typeMappings, compiled.Bindings[index])));
+        return migrationBuilder.Sql(Helper.ReplaceAll(compiled.RawSql, "?", index => Literal(typeMappings, compiled.Bindings[index])) + ";");
     }
 
     private static DbContext CurrentContext =>
