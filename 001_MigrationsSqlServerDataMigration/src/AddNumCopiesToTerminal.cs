@@ -14,8 +14,8 @@ namespace Migrations.SqlServer.Data.Migrations
         /// <inheritdoc />
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            // Existing rows are filled with 0 when the column is added, and inserts that omit it
-            // also get 0; nulls appear only where written explicitly.
+            // Inserts that omit the column get 0; existing rows get NULL, since SQL Server fills
+            // a nullable column's default into existing rows only WITH VALUES.
             migrationBuilder.AddColumn<int>(
                 name: "NumCopies",
                 schema: "dbo",
@@ -28,8 +28,8 @@ namespace Migrations.SqlServer.Data.Migrations
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
-            // Rollback discards every stored NumCopies value, and re-applying Up resets all rows
-            // to 0.
+            // Rollback discards every stored NumCopies value, and re-applying Up leaves all rows
+            // NULL.
             migrationBuilder.DropColumn(
                 name: "NumCopies",
                 schema: "dbo",
