@@ -339,13 +339,12 @@ namespace PolyType.SourceGenerator
 
         global::PolyType.ITypeShape<global::Shared.Common.Enums.OperationTypeCode> __Create_OperationTypeCode()
         {
-            var shape = new global::PolyType.SourceGenModel.SourceGenEnumTypeShape<global::Shared.Common.Enums.OperationTypeCode, int>()
+            return new global::PolyType.SourceGenModel.SourceGenEnumTypeShape<global::Shared.Common.Enums.OperationTypeCode, int>()
             {
                 UnderlyingTypeFactory = () => Int32,
                 Members = __CreateMemberDictionary_OperationTypeCode(),
                 Provider = this,
             };
-            return shape;
         }
 
         static global::System.Collections.Generic.IReadOnlyDictionary<string, int> __CreateMemberDictionary_OperationTypeCode()

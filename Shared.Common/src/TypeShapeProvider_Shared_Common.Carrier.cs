@@ -4,13 +4,12 @@ namespace PolyType.SourceGenerator
     {
         private global::PolyType.ITypeShape<global::Shared.Common.Entities.Carrier> __Create_Carrier()
         {
-            var objectShape = new global::PolyType.SourceGenModel.SourceGenObjectTypeShape<global::Shared.Common.Entities.Carrier>()
+            return new global::PolyType.SourceGenModel.SourceGenObjectTypeShape<global::Shared.Common.Entities.Carrier>()
             {
                 Provider = this,
                 PropertiesFactory = __CreateProperties_Carrier,
                 ConstructorFactory = __CreateConstructor_Carrier,
             };
-            return objectShape;
         }
     }
 }

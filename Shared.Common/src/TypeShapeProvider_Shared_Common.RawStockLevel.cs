@@ -47,13 +47,13 @@ namespace PolyType.SourceGenerator
             // The argument state is one value tuple. C# tuples hold at most seven items before
             // nesting, so Item1 to Item7 hold the identifiers, Item8 holds status, quantities and
             // references, and Item8.Item8 holds a further five. The argument state is sized for 19
-            // values with the required mask. Changing a member's type or order means changing this
-            // tuple type, the state constructor below and the initializer together.
-            var ctorDefinition = new SourceGenConstructorShape<global::Shared.Common.Models.RawStockLevel, SmallArgumentState<(global::System.Guid, global::System.Guid?, global::System.Guid, global::System.Guid?, global::System.Guid?, global::System.Guid?, global::System.Guid, (global::Data.Entities.Enums.StockStatus, decimal, decimal, decimal, global::Shared.Common.Entities.Product, global::Shared.Common.Entities.ProductPackaging, global::Shared.Common.Entities.Location, (global::Shared.Common.Entities.HandlingUnit, global::Shared.Common.Entities.Lot, global::Shared.Common.Entities.ProductionBatch, global::Shared.Common.Entities.UOM, global::Shared.Common.Entities.UOM)))>>
+            // values with the required mask. Changing a member's type or order means changing the
+            // tuple type of __RawStockLevelArguments, the initializer below and the parameters together.
+            return new SourceGenConstructorShape<global::Shared.Common.Models.RawStockLevel, __RawStockLevelArguments>
             {
                 DeclaringType = (global::PolyType.Abstractions.IObjectTypeShape<global::Shared.Common.Models.RawStockLevel>)this.RawStockLevel,
                 ParametersFactory = __CreateConstructorParameters_RawStockLevel,
-                ArgumentStateConstructor = () => new SmallArgumentState<(global::System.Guid, global::System.Guid?, global::System.Guid, global::System.Guid?, global::System.Guid?, global::System.Guid?, global::System.Guid, (global::Data.Entities.Enums.StockStatus, decimal, decimal, decimal, global::Shared.Common.Entities.Product, global::Shared.Common.Entities.ProductPackaging, global::Shared.Common.Entities.Location, (global::Shared.Common.Entities.HandlingUnit, global::Shared.Common.Entities.Lot, global::Shared.Common.Entities.ProductionBatch, global::Shared.Common.Entities.UOM, global::Shared.Common.Entities.UOM)))>(default, 19, __RequiredMembersMask_RawStockLevel),
+                ArgumentStateConstructor = () => new __RawStockLevelArguments(default, 19, __RequiredMembersMask_RawStockLevel),
                 ParameterizedConstructor = static (ref args) => new global::Shared.Common.Models.RawStockLevel()
                 {
                     // Each member reads the tuple slot whose type matches it. Slots are read out
@@ -82,13 +82,11 @@ namespace PolyType.SourceGenerator
                     BaseUom = args.Arguments.Item8.Item8.Item4,
                     Uom = args.Arguments.Item8.Item8.Item5,
                 },
-                MethodBaseFactory = () => typeof(global::Shared.Common.Models.RawStockLevel).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, global::System.Type.EmptyTypes, null),
+                // MethodBaseFactory looks up the parameterless constructor only when it is asked for,
+                // and it includes non-public constructors in the search.
+                MethodBaseFactory = () => typeof(global::Shared.Common.Models.RawStockLevel).GetConstructor(__BindingFlags_Instance_All, null, global::System.Type.EmptyTypes, null),
                 IsPublic = true,
             };
-
-            // MethodBaseFactory looks up the parameterless constructor only when it is asked for,
-            // and it includes non-public constructors in the search.
-            return ctorDefinition;
         }
 
         /// <summary>
