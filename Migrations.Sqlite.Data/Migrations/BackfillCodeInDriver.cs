@@ -36,7 +36,7 @@ namespace Migrations.Sqlite.Data.Migrations
                     table: "Driver",
                     keyColumns: ["Id"],
                     keyColumnTypes: ["INTEGER"],
-                    keyValues: [(object)driver.Id],
+                    keyValues: [driver.Id],
                     columns: ["Code"],
                     columnTypes: ["TEXT"],
                     values: [code]);

@@ -19,7 +19,7 @@ namespace Migrations.Sqlite.Data.Migrations
     {
         protected override void Up(MigrationBuilder migrationBuilder)
         {
-            if (migrationBuilder is null || migrationBuilder is not MigrationBuilder mb)
+            if (migrationBuilder is null)
                 return;
 
             var query = new Query(Tables.Warehouses)
@@ -27,19 +27,16 @@ namespace Migrations.Sqlite.Data.Migrations
 
             // migrationBuilder.fetch is an extension from Data.Context.Extensions; the rows come
             // back as dynamic, so Id and Name bind at run time and fail only then.
-            IEnumerable<dynamic> result = migrationBuilder.fetch(query);
+            IEnumerable<dynamic> warehouses = migrationBuilder.fetch(query);
 
             // With no warehouses there is nothing to backfill.
-            if (result is null || !result.Any())
+            if (warehouses is null || !warehouses.Any())
                 return;
 
             // Each warehouse gets exactly two rows sharing Type EggGrader, one for graded eggs and
             // one for rework; rerunning the step adds them again.
-            result.ToList().ForEach(warehouse =>
+            warehouses.ToList().ForEach(warehouse =>
             {
-                var warehouseQuery = new Query(Tables.Warehouses)
-                    .Where(nameof(Entities.Warehouses.Id), warehouse.Id);
-
                 var insert = new Query(Tables.Locations);
                 insert.AsInsert(new
                 {
@@ -49,7 +46,7 @@ namespace Migrations.Sqlite.Data.Migrations
                     WarehouseId = warehouse.Id
                 });
 
-                mb.Insert(insert);
+                migrationBuilder.Insert(insert);
 
                 insert = new Query(Tables.Locations);
                 insert.AsInsert(new
@@ -59,7 +56,7 @@ namespace Migrations.Sqlite.Data.Migrations
                     Type = Virtual.Location.EggGrader,
                     WarehouseId = warehouse.Id
                 });
-                mb.Insert(insert);
+                migrationBuilder.Insert(insert);
             });
         }
     }
